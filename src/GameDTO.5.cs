@@ -1,0 +1,640 @@
+public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
+{
+    #region Sub-message writers
+    static void Write(soccer.session_state obj, ProtoBuf.ProtoWriter dest) {
+        if(obj.GetType() != typeof(soccer.session_state)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.session_state), obj.GetType());
+        {
+            int val = obj.latest_configuration;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        {
+            soccer.session_state.current_game_state_enum val = obj.current_game_state;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            switch (val)
+            {
+                case soccer.session_state.current_game_state_enum.game_state_active_session:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    break;
+                case soccer.session_state.current_game_state_enum.game_state_free_coin_ongoing: 
+                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    break;
+                case soccer.session_state.current_game_state_enum.game_state_ongoing_game: 
+                    ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    break;
+                case soccer.session_state.current_game_state_enum.game_state_ongoing_tournament: 
+                    ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    break;
+                case soccer.session_state.current_game_state_enum.game_state_ongoing_mission: 
+                    ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    break;
+                case soccer.session_state.current_game_state_enum.game_state_mission_completed: 
+                    ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                    break;
+                case soccer.session_state.current_game_state_enum.game_state_ongoing_head_to_head: 
+                    ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    break;
+            }
+        }
+        if (obj.user_id != null)
+        {
+            string val = obj.user_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);
+        }
+        if (obj.user_display_name != null)
+        {
+            string val = obj.user_display_name;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);
+        }
+        {
+            ulong val = obj.user_coins;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
+        }
+        {
+            int val = obj.user_xp;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        {
+            int val = obj.user_level;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.authentication_token != null && obj.authentication_token != "")
+        {
+            string val = obj.authentication_token;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);
+        }
+        if (obj.free_coins_bonus != null)
+        {
+            soccer.free_coins_bonus val = obj.free_coins_bonus;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        {
+            int val = obj.games_won;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        {
+            int val = obj.tournaments_won;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        {
+            int val = obj.goals_scored;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        {
+            int val = obj.win_streak;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        {
+            int val = obj.loss_streak;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.achievements != null) { 
+            var tmp1 = obj.achievements;
+            foreach (int tmp2 in tmp1)
+            {
+                int val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+        }
+        if (obj.products != null)
+        {
+            var tmp1 = obj.products;
+            foreach (soccer.product_info tmp2 in tmp1)
+            {
+                soccer.product_info val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.tier_population != null)
+        {
+            var tmp1 = obj.tier_population;
+            foreach (soccer.tier_info tmp2 in tmp1)
+            {
+                soccer.tier_info val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.tournament_tier_population != null)
+        {
+            var tmp1 = obj.tournament_tier_population;
+            foreach (soccer.tier_info tmp2 in tmp1)
+            {
+                soccer.tier_info val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        {
+            ulong val = obj.user_bucks;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
+        }
+        {
+            bool val = obj.is_paying_customer;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        {
+            int val = obj.setting_accept_challenges;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.facebook_bonus != null)
+        {
+            soccer.user_info_update val = obj.facebook_bonus;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.upgrade_bonus != null)
+        {
+            soccer.user_info_update val = obj.upgrade_bonus;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        {
+            bool val = obj.is_client_update_available;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        if (obj.facebook_referral_rewards != null) { 
+            var tmp1 = obj.facebook_referral_rewards;
+            foreach (soccer.referral_reward_info tmp2 in tmp1)
+            {
+                soccer.referral_reward_info val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.facebook_referrals_remaining != default(int))
+        {
+            int val = obj.facebook_referrals_remaining;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.ongoing_missions != null)
+        {
+            var tmp1 = obj.ongoing_missions;
+            foreach (soccer.mission_timings tmp2 in tmp1)
+            {
+                soccer.mission_timings val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.mobile_bonus != null)
+        {
+            soccer.user_info_update val = obj.mobile_bonus;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.is_upgrade_bonus_already_paid != default(bool))
+        {
+            bool val = obj.is_upgrade_bonus_already_paid;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        if (obj.comeback_bonus != null)
+        {
+            soccer.user_info_update val = obj.comeback_bonus;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.bonuses_handed_out != null) { 
+            var tmp1 = obj.bonuses_handed_out;
+            foreach (soccer.bonus_info tmp2 in tmp1)
+            {
+                soccer.bonus_info val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.ongoing_game != null)
+        {
+            soccer.ongoing_game val = obj.ongoing_game;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.ongoing_tournament != null)
+        {
+            soccer.tournament_state val = obj.ongoing_tournament;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        {
+            long val = obj.secs_until_next_free_bonus_spin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        }
+        if (obj.last_sent_gifts != null) { 
+            var tmp1 = obj.last_sent_gifts;
+            foreach (soccer.gifting_exchange tmp2 in tmp1)
+            {
+                soccer.gifting_exchange val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.last_sent_gift_requests != null) { 
+            var tmp1 = obj.last_sent_gift_requests;
+            foreach (soccer.gifting_exchange tmp2 in tmp1)
+            {
+                soccer.gifting_exchange val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.last_received_gifts != null) { 
+            var tmp1 = obj.last_received_gifts;
+            foreach (soccer.gifting_exchange tmp2 in tmp1)
+            {
+                soccer.gifting_exchange val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.last_received_gift_requests != null) { 
+            var tmp1 = obj.last_received_gift_requests;
+            foreach (soccer.gifting_exchange tmp2 in tmp1)
+            {
+                soccer.gifting_exchange val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.equipped_items != null) { 
+            var tmp1 = obj.equipped_items;
+            foreach (soccer.customization_info tmp2 in tmp1)
+            {
+                soccer.customization_info val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.new_items != null)
+        {
+            string val = obj.new_items;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);
+        }
+        {
+            soccer.session_state.daily_bonus_enum val = obj.daily_bonus_type;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.Varint, dest);
+            switch (val)
+            {
+                case soccer.session_state.daily_bonus_enum.daily_bonus_coins:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    break;
+                case soccer.session_state.daily_bonus_enum.daily_bonus_bucks: 
+                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    break;
+            }
+        }
+        {
+            int val = obj.daily_bonus_quantity;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(62, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.tutorial_data != null)
+        {
+            soccer.tutorial_shown val = obj.tutorial_data;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.leaderboard_result_data != null)
+        {
+            soccer.leaderboard_result_info_list val = obj.leaderboard_result_data;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(65, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        {
+            uint val = obj.seconds_to_competition_end;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(66, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
+        }
+        {
+            uint val = obj.competition_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(67, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
+        }
+        {
+            uint val = obj.current_league;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(68, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
+        }
+        {
+            ulong val = obj.session_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(69, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
+        }
+        {
+            int val = obj.best_win_streak;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(70, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.best_ad != null)
+        {
+            string val = obj.best_ad;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(71, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);
+        }
+        if (obj.best_shots != null)
+        {
+            string val = obj.best_shots;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(72, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);
+        }
+        if (obj.user_abtests != null) { 
+            var tmp1 = obj.user_abtests;
+            foreach (soccer.abtest_registration tmp2 in tmp1)
+            {
+                soccer.abtest_registration val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(73, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.is_first_login_ever != default(bool))
+        {
+            bool val = obj.is_first_login_ever;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(74, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        if (obj.purchase_history != null)
+        {
+            var tmp1 = obj.purchase_history;
+            foreach (soccer.product_info tmp2 in tmp1)
+            {
+                soccer.product_info val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(75, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.settings != null) { 
+            var tmp1 = obj.settings;
+            foreach (soccer.setting tmp2 in tmp1)
+            {
+                soccer.setting val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(76, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.career_status != null)
+        {
+            soccer.career_status_data val = obj.career_status;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(77, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.back_writing != null) { 
+            var tmp1 = obj.back_writing;
+            foreach (soccer.customization_info tmp2 in tmp1)
+            {
+                soccer.customization_info val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(78, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.user_timed_bags != null)
+        {
+            var tmp1 = obj.user_timed_bags;
+            foreach (soccer.user_timed_bag tmp2 in tmp1)
+            {
+                soccer.user_timed_bag val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(79, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.shop_card_data != null)
+        {
+            soccer.shop_cards val = obj.shop_card_data;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(80, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.server_props != null)
+        {
+            string val = obj.server_props;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(81, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);
+        }
+        if (obj.achievements_to_collect != null) { 
+            var tmp1 = obj.achievements_to_collect;
+            foreach (int tmp2 in tmp1)
+            {
+                int val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(82, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+        }
+        if (obj.cup_event_status != null)
+        {
+            soccer.cup_event_status_data val = obj.cup_event_status;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(83, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.server_timestamp != default(ulong))
+        {
+            ulong val = obj.server_timestamp;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(84, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
+        }
+        if (obj.seasonal_leaderboard_result_data != null)
+        {
+            soccer.seasonal_leaderboard_result val = obj.seasonal_leaderboard_result_data;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(85, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.seasonal_leaderboard_registration_data != null)
+        {
+            soccer.seasonal_leaderboard_registration val = obj.seasonal_leaderboard_registration_data;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(86, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.seasonal_leaderboard_timestamp != default(ulong))
+        {
+            ulong val = obj.seasonal_leaderboard_timestamp;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(87, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
+        }
+        if (obj.cup_event_visibility != null)
+        {
+            soccer.cup_event_visible_data val = obj.cup_event_visibility;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(88, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.subsystem_auth_token_data != null) { 
+            var tmp1 = obj.subsystem_auth_token_data;
+            foreach (soccer.subsystem_auth_token tmp2 in tmp1)
+            {
+                soccer.subsystem_auth_token val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(89, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.country_code != null && obj.country_code != "")
+        {
+            string val = obj.country_code;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(90, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);
+        }
+        if (obj.video_ads_status != null)
+        {
+            soccer.video_ads val = obj.video_ads_status;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(91, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.rate_it_enabled != default(bool))
+        {
+            bool val = obj.rate_it_enabled;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(92, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        if (obj.user_kv_map != null) { 
+            var tmp1 = obj.user_kv_map;
+            foreach (soccer.kv_map tmp2 in tmp1)
+            {
+                soccer.kv_map val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(93, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.alternate_token != null && obj.alternate_token != "")
+        {
+            string val = obj.alternate_token;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(94, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);
+        }
+        if (obj.using_alternate_token != default(bool))
+        {
+            bool val = obj.using_alternate_token;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(95, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        if (obj.content_management_system != null) { 
+            var tmp1 = obj.content_management_system;
+            foreach (soccer.content_management_system_registration tmp2 in tmp1)
+            {
+                soccer.content_management_system_registration val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(96, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.cup_event_status_list != null) { 
+            var tmp1 = obj.cup_event_status_list;
+            foreach (soccer.cup_event_wrapped_data tmp2 in tmp1)
+            {
+                soccer.cup_event_wrapped_data val = tmp2;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(97, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                Write(val, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (obj.lucky_shot_status != null)
+        {
+            soccer.lucky_shot val = obj.lucky_shot_status;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(98, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (obj.welcome_bonus_data != null)
+        {
+            soccer.welcome_bonus val = obj.welcome_bonus_data;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    #endregion
+}
