@@ -119,7 +119,7 @@ public sealed partial class GameDTO : TypeModel {
   private static void Write(disconnect instance, ProtoWriter dest) {if ((((object)instance).GetType() != typeof(disconnect))){ TypeModel.ThrowUnexpectedSubtype(typeof(disconnect), ((object)instance).GetType()); }
 
     disconnect.reason_enum reason = instance.reason;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (reason)
     {
       case disconnect.reason_enum.version_deprecated: ProtoWriter.WriteInt32(1, dest); break;
@@ -135,7 +135,7 @@ public sealed partial class GameDTO : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, reason); break;
     }
     bool shouldRetry = instance.should_retry_sensible;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(shouldRetry, dest);
     string displayName = instance.display_name;
     if(displayName != null && displayName != "")
@@ -195,7 +195,7 @@ public sealed partial class GameDTO : TypeModel {
       ProtoWriter.WriteString(playerId, dest);
     }
     int shotId = instance.shot_id;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(shotId, dest);
     if(instance.start != null)
     {
@@ -239,7 +239,7 @@ public sealed partial class GameDTO : TypeModel {
     ProtoWriter.WriteFieldHeader(9, WireType.Fixed64, dest);
     ProtoWriter.WriteDouble(strength, dest);
     bool directShot = instance.directShot;
-    ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(directShot, dest);
     double timestamp = instance.timestamp;
     ProtoWriter.WriteFieldHeader(11, WireType.Fixed64, dest);
@@ -251,10 +251,10 @@ public sealed partial class GameDTO : TypeModel {
     ProtoWriter.WriteFieldHeader(13, WireType.Fixed64, dest);
     ProtoWriter.WriteDouble(timeMultiplier, dest);
     int positionIndex = instance.position_index;
-    ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
     ProtoWriter.WriteInt32(positionIndex, dest);
     shot_taken.distance_enum distance = instance.distance;
-    ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
     switch (distance)
     {
       case shot_taken.distance_enum.SHOOTLONG: ProtoWriter.WriteInt32(0, dest); break;
@@ -271,40 +271,40 @@ public sealed partial class GameDTO : TypeModel {
     if (instance.fireball_active != false)
     {
       bool fireballActive = instance.fireball_active;
-      ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(fireballActive, dest);
     }
     if (instance.luckyball_active != false)
     {
       bool luckyballActive = instance.luckyball_active;
-      ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(luckyballActive, dest);
     }
     int animationId = instance.animation_id;
-    ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
     ProtoWriter.WriteInt32(animationId, dest);
     if (instance.will_hit_target != false)
     {
       bool willHitTarget = instance.will_hit_target;
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(willHitTarget, dest);
     }
     if (instance.will_hit_wall != false)
     {
       bool willHitWall = instance.will_hit_wall;
-      ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(willHitWall, dest);
     }
     if (instance.speed != default(int))
     {
       int speed = instance.speed;
-      ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
       ProtoWriter.WriteInt32(speed, dest);
     }
     if (instance.compute_hit_wall != default(int))
     {
       int computeHitWall = instance.compute_hit_wall;
-      ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
       ProtoWriter.WriteInt32(computeHitWall, dest);
     }
     if(instance.input_start_pos != null)
@@ -384,19 +384,19 @@ public sealed partial class GameDTO : TypeModel {
     if (instance.game_type != -1)
     {
       int gameType = instance.game_type;
-      ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
       ProtoWriter.WriteInt32(gameType, dest);
     }
     if (instance.ball_id != default(int))
     {
       int ballId = instance.ball_id;
-      ProtoWriter.WriteFieldHeader(36, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
       ProtoWriter.WriteInt32(ballId, dest);
     }
     if (instance.ball_level != default(int))
     {
       int ballLevel = instance.ball_level;
-      ProtoWriter.WriteFieldHeader(37, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
       ProtoWriter.WriteInt32(ballLevel, dest);
     }
     if(instance.auto_aim_offset != null)

@@ -365,4 +365,103 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
+
+    private static soccer.shot_outcome Read(soccer.shot_outcome obj, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new soccer.shot_outcome();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            ProtoBuf.SubItemToken token;
+            switch (field)
+            {
+                case 1:
+                    int typeValue = reader.ReadInt32();
+                    if (typeValue < 0 || typeValue > 5)
+                    {
+                        reader.ThrowEnumException(typeof(soccer.shot_outcome.type_enum), typeValue);
+                    }
+                    obj.type = (soccer.shot_outcome.type_enum)typeValue;
+                    break;
+                case 2:
+                    obj.next_player_id = reader.ReadString();
+                    break;
+                case 3:
+                    obj.winner_id = reader.ReadString();
+                    break;
+                case 4:
+                    obj.scoring_player_id = reader.ReadString();
+                    break;
+                case 6:
+                    obj.shot_id = reader.ReadInt32();
+                    break;
+                case 9:
+                    obj.shot_type = reader.ReadInt32();
+                    break;
+                case 14:
+                    obj.shot_points = reader.ReadInt32();
+                    break;
+                case 15:
+                    obj.total_points = reader.ReadInt32();
+                    break;
+                case 16:
+                    obj.final_player_points = reader.ReadInt32();
+                    break;
+                case 17:
+                    obj.final_opponent_points = reader.ReadInt32();
+                    break;
+                case 18:
+                    obj.target_id = reader.ReadInt32();
+                    break;
+                case 19:
+                    int targetTypeValue = reader.ReadInt32();
+                    if (targetTypeValue < 0 || targetTypeValue > 6)
+                    {
+                        reader.ThrowEnumException(typeof(soccer.shot_outcome.target_type_enum), targetTypeValue);
+                    }
+                    obj.target_type = (soccer.shot_outcome.target_type_enum)targetTypeValue;
+                    break;
+                case 20:
+                    int targetPartValue = reader.ReadInt32();
+                    if (targetPartValue < 0 || targetPartValue > 2)
+                    {
+                        reader.ThrowEnumException(typeof(soccer.shot_outcome.target_part_enum), targetPartValue);
+                    }
+                    obj.target_part = (soccer.shot_outcome.target_part_enum)targetPartValue;
+                    break;
+                case 21:
+                    obj.fireball_percentage = reader.ReadDouble();
+                    break;
+                case 22:
+                    obj.lucky_ball_active = reader.ReadBoolean();
+                    break;
+                case 23:
+                    token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    obj.init_pos = Read(obj.init_pos, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    break;
+                case 24:
+                    obj.use_opp_positions = reader.ReadBoolean();
+                    break;
+                case 25:
+                    obj.extra_time_start = reader.ReadInt64();
+                    break;
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+
+        if (obj == null)
+        {
+            obj = new soccer.shot_outcome();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
 }

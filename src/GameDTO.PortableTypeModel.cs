@@ -277,6 +277,7 @@ public sealed partial class GameDTO : TypeModel
         // grow to fit, and existing numbers would not change.
         knownTypes.Add(typeof(global::soccer.prize_item), 224);
     }
+    internal static object _2(object value, global::ProtoBuf.ProtoReader reader) { return value != null ? Read((global::soccer.req.type_enum)value, reader) : Read(default(global::soccer.req.type_enum), reader); }
     /// <summary>
     /// A non-null value is unboxed to lucky_shot_consolation.result_enum, so it must be a
     /// compatible boxed value or the cast throws InvalidCastException. A null value is replaced by
@@ -349,6 +350,28 @@ public sealed partial class GameDTO : TypeModel
     /// boxed zero ads_reward.type_enum, r) pass identical arguments.
     /// </summary>
     internal static object _223(object value, global::ProtoBuf.ProtoReader reader) { return value != null ? Read((global::soccer.ads_reward.type_enum)value, reader) : Read(default(global::soccer.ads_reward.type_enum), reader); }
+    /// <summary>
+    /// The enums that the helpers above read have no member named by the code, so each Read gives
+    /// the wire number it reads as the enum's value.
+    /// </summary>
+    private static global::soccer.lucky_shot_consolation.result_enum Read(global::soccer.lucky_shot_consolation.result_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.lucky_shot_consolation.result_enum)reader.ReadInt32(); }
+    private static global::soccer.login_context.type_entry Read(global::soccer.login_context.type_entry value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.login_context.type_entry)reader.ReadInt32(); }
+    private static global::soccer.login_context.notification_type Read(global::soccer.login_context.notification_type value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.login_context.notification_type)reader.ReadInt32(); }
+    private static global::soccer.bonus_info.origin_enum Read(global::soccer.bonus_info.origin_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.bonus_info.origin_enum)reader.ReadInt32(); }
+    private static global::soccer.bonus_info.type_enum Read(global::soccer.bonus_info.type_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.bonus_info.type_enum)reader.ReadInt32(); }
+    private static global::soccer.setting.setting_enum Read(global::soccer.setting.setting_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.setting.setting_enum)reader.ReadInt32(); }
+    private static global::soccer.user_timed_bag.status_enum Read(global::soccer.user_timed_bag.status_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.user_timed_bag.status_enum)reader.ReadInt32(); }
+    private static global::soccer.subsystem_auth_token.subsystem_type Read(global::soccer.subsystem_auth_token.subsystem_type value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.subsystem_auth_token.subsystem_type)reader.ReadInt32(); }
+    private static global::soccer.game_metadata.game_type_enum Read(global::soccer.game_metadata.game_type_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.game_metadata.game_type_enum)reader.ReadInt32(); }
+    private static global::soccer.game_metadata.tournament_progress_enum Read(global::soccer.game_metadata.tournament_progress_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.game_metadata.tournament_progress_enum)reader.ReadInt32(); }
+    private static global::soccer.mission_progress_update.objective_type_enum Read(global::soccer.mission_progress_update.objective_type_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.mission_progress_update.objective_type_enum)reader.ReadInt32(); }
+    private static global::soccer.player_passed.leaderboard_type Read(global::soccer.player_passed.leaderboard_type value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.player_passed.leaderboard_type)reader.ReadInt32(); }
+    private static global::soccer.match_data.state_enum Read(global::soccer.match_data.state_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.match_data.state_enum)reader.ReadInt32(); }
+    private static global::soccer.leaderboard_award.result_type Read(global::soccer.leaderboard_award.result_type value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.leaderboard_award.result_type)reader.ReadInt32(); }
+    private static global::soccer.leaderboard_result.result_type Read(global::soccer.leaderboard_result.result_type value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.leaderboard_result.result_type)reader.ReadInt32(); }
+    private static global::soccer.target.type_enum Read(global::soccer.target.type_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.target.type_enum)reader.ReadInt32(); }
+    private static global::soccer.target.class_enum Read(global::soccer.target.class_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.target.class_enum)reader.ReadInt32(); }
+    private static global::soccer.ads_reward.type_enum Read(global::soccer.ads_reward.type_enum value, global::ProtoBuf.ProtoReader reader) { return (global::soccer.ads_reward.type_enum)reader.ReadInt32(); }
 }
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
