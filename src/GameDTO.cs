@@ -11,7 +11,8 @@ public sealed partial class GameDTO : TypeModel {
 		return knownTypes.TryGetValue(key, out index) ? index : -1;
 	}
 
-	// Hands each message key to the Write overload of its type.
+	// Hands each message key to the Write overload of its type; an enum key that has a reader goes out
+	// as field 1 with its wire number, where Deserialize reads it back.
 	protected override void Serialize(int key, object value, ProtoWriter dest) {
 		switch (key) {
 			case 0: Write((soccer.req)value, dest); return;
@@ -175,6 +176,14 @@ public sealed partial class GameDTO : TypeModel {
 			case 210: Write((soccer.setting_value)value, dest); return;
 			case 217: Write((soccer.ab_test_group_value)value, dest); return;
 			case 224: Write((soccer.prize_item)value, dest); return;
+			case 2:
+				if (!Enum.IsDefined(typeof(soccer.req.type_enum), value)) ProtoWriter.ThrowEnumException(dest, value);
+				goto case 204;
+			case 204: case 205: case 206: case 207: case 208: case 209: case 211: case 212: case 213:
+			case 214: case 215: case 216: case 218: case 219: case 220: case 221: case 222: case 223:
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(Convert.ToInt32(value), dest);
+				return;
 		}
 	}
 

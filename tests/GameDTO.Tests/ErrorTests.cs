@@ -15,6 +15,7 @@ public class ErrorTests
     public static TheoryData<object> UnmappedOnWrite => new()
     {
         new req { type = (req.type_enum)9 },
+        (req.type_enum)9,
         new create_session { realm = (create_session.realm_enum)4 },
         new session_state { current_game_state = session_state.current_game_state_enum.game_state_ongoing_game },
         new shot_outcome { type = (shot_outcome.type_enum)6 },

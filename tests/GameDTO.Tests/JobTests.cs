@@ -156,10 +156,12 @@ public class JobTests
     }
 
     [Fact]
-    public void EnumKeysReadTheirWireNumber()
+    public void EnumKeysWriteAndReadTheirWireNumber()
     {
         Assert.Equal(req.type_enum.collect_free_coins, Read("0818", typeof(req.type_enum)));
         Assert.Equal((target.class_enum)5, Read("0805", typeof(target.class_enum)));
+        Assert.Equal("0818", Bytes(req.type_enum.collect_free_coins));
+        Assert.Equal((target.class_enum)5, Model.DeepClone((target.class_enum)5));
     }
 
     [Fact]
