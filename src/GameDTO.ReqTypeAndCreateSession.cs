@@ -3,8 +3,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Maps a raw request-type number read from the wire to its named soccer.req.type_enum value.
     /// The obj argument is never consulted, so the result depends only on the integer the reader
-    /// yields. For example, a wire value of 24 becomes RespinTileRequest and 99 becomes
-    /// SingleMatchBingoRequest. Any number without a case, such as 9, 13, 19, 46 or 168, falls to
+    /// yields. For example, a wire value of 24 becomes collect_free_coins and 99 becomes
+    /// timeout. Any number without a case, such as 9, 13, 19, 46 or 168, falls to
     /// the default branch and is reported through the reader's enum exception instead of being
     /// mapped.
     /// </summary>
@@ -23,457 +23,457 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 1:
-                result = soccer.req.type_enum.NonAuthenticatedGameRequest;
+                result = soccer.req.type_enum.create_session;
                 break;
             case 2:
-                result = soccer.req.type_enum.KeepAliveRequest;
+                result = soccer.req.type_enum.session_state;
                 break;
             case 3:
-                result = soccer.req.type_enum.StandardMatchRequest;
+                result = soccer.req.type_enum.enter_game_queue;
                 break;
             // Code 24 sits between 3 and 4 here, but since the switch matches values exactly, this
-            // placement has no effect on the result. Wire value 24 still yields RespinTileRequest
+            // placement has no effect on the result. Wire value 24 still yields collect_free_coins
             // and nothing else.
             case 24:
-                result = soccer.req.type_enum.RespinTileRequest;
+                result = soccer.req.type_enum.collect_free_coins;
                 break;
             case 4:
-                result = soccer.req.type_enum.JokerMatchRequest;
+                result = soccer.req.type_enum.game_starting;
                 break;
             case 5:
-                result = soccer.req.type_enum.BonusChanceRequest;
+                result = soccer.req.type_enum.game_ended;
                 break;
             case 6:
-                result = soccer.req.type_enum.CardRequest;
+                result = soccer.req.type_enum.disconnect;
                 break;
             case 7:
-                result = soccer.req.type_enum.UnearnedCardRequest;
+                result = soccer.req.type_enum.shot_taken;
                 break;
             case 8:
-                result = soccer.req.type_enum.LockReelsRequest;
+                result = soccer.req.type_enum.animate_shot;
                 break;
             // The numbering skips 9, so a wire value of 9 has no case and reaches the default
             // branch.
             case 10:
-                result = soccer.req.type_enum.ChampionshipRequest;
+                result = soccer.req.type_enum.shot_outcome;
                 break;
             case 11:
-                result = soccer.req.type_enum.SetPersistentValuesRequest;
+                result = soccer.req.type_enum.ping;
                 break;
             case 12:
-                result = soccer.req.type_enum.RewardLocationChoiceRequest;
+                result = soccer.req.type_enum.pang;
                 break;
             case 15:
-                result = soccer.req.type_enum.TownSelectionRequest;
+                result = soccer.req.type_enum.rtt;
                 break;
             case 16:
-                result = soccer.req.type_enum.ViewCurrentTimeRequest;
+                result = soccer.req.type_enum.user_info_request;
                 break;
             case 17:
-                result = soccer.req.type_enum.ViewTargetGiftsRequest;
+                result = soccer.req.type_enum.user_info_response;
                 break;
             case 18:
-                result = soccer.req.type_enum.RedeemGiftRequest;
+                result = soccer.req.type_enum.configuration_changed;
                 break;
             case 21:
-                result = soccer.req.type_enum.ViewServerTimeInMillisecondsRequest;
+                result = soccer.req.type_enum.enter_game_queue_response;
                 break;
             case 22:
-                result = soccer.req.type_enum.PickingGameRequest;
+                result = soccer.req.type_enum.tournament_state;
                 break;
             case 23:
-                result = soccer.req.type_enum.PickingBranchGameRequest;
+                result = soccer.req.type_enum.request_match;
                 break;
             case 25:
-                result = soccer.req.type_enum.FreeMatchRequest;
+                result = soccer.req.type_enum.match_request;
                 break;
             case 26:
-                result = soccer.req.type_enum.FortuneWheelRequest;
+                result = soccer.req.type_enum.get_friend_response;
                 break;
             case 27:
-                result = soccer.req.type_enum.UnexpectedSymbolRequest;
+                result = soccer.req.type_enum.add_friend;
                 break;
             case 29:
-                result = soccer.req.type_enum.AddReelRequest;
+                result = soccer.req.type_enum.chat_message_notification;
                 break;
             case 30:
-                result = soccer.req.type_enum.SpinningGameChampionshipRequest;
+                result = soccer.req.type_enum.user_info_update;
                 break;
             case 31:
-                result = soccer.req.type_enum.FlagMatchRequest;
+                result = soccer.req.type_enum.collect_free_coins_response;
                 break;
             case 32:
-                result = soccer.req.type_enum.BerlinPickingGameRequest;
+                result = soccer.req.type_enum.validate_transaction_request;
                 break;
             case 33:
-                result = soccer.req.type_enum.EarnPickingGameRewardRequest;
+                result = soccer.req.type_enum.validate_transaction_response;
                 break;
             case 34:
-                result = soccer.req.type_enum.EarnSpinningGameRewardRequest;
+                result = soccer.req.type_enum.purchase_product_request;
                 break;
             case 35:
-                result = soccer.req.type_enum.EarnMonteCarloRewardRequest;
+                result = soccer.req.type_enum.purchase_product_response;
                 break;
             case 36:
-                result = soccer.req.type_enum.EarnPirateCarnivalRewardRequest;
+                result = soccer.req.type_enum.upgrade_guest_request;
                 break;
             case 37:
-                result = soccer.req.type_enum.EarnRandomGiftRewardRequest;
+                result = soccer.req.type_enum.upgrade_guest_response;
                 break;
             case 38:
-                result = soccer.req.type_enum.MonteCarloGameRequest;
+                result = soccer.req.type_enum.match_request_declined;
                 break;
             case 39:
-                result = soccer.req.type_enum.PostOpenCardsRequest;
+                result = soccer.req.type_enum.decline_match_request;
                 break;
             case 40:
-                result = soccer.req.type_enum.SpecialSymbolGameRequest;
+                result = soccer.req.type_enum.type_40;
                 break;
             case 41:
-                result = soccer.req.type_enum.TileMatchRequest;
+                result = soccer.req.type_enum.type_41;
                 break;
             case 42:
-                result = soccer.req.type_enum.ReelMatchRequest;
+                result = soccer.req.type_enum.search_user_request;
                 break;
             case 43:
-                result = soccer.req.type_enum.EarnMiniChampionshipEntryRewardRequest;
+                result = soccer.req.type_enum.search_user_response;
                 break;
             // Code 45 is listed before 44; as with 24, ordering inside the switch does not change
             // which name a number maps to.
             case 45:
-                result = soccer.req.type_enum.SwitchCardRequest;
+                result = soccer.req.type_enum.spin_response;
                 break;
             case 44:
-                result = soccer.req.type_enum.ViewRemainingCardsRoundsRequest;
+                result = soccer.req.type_enum.type_44;
                 break;
             case 49:
-                result = soccer.req.type_enum.EarnOpenCardRewardRequest;
+                result = soccer.req.type_enum.referee_response;
                 break;
             case 50:
-                result = soccer.req.type_enum.EarnMajorRewardWheelRequest;
+                result = soccer.req.type_enum.type_50;
                 break;
             case 52:
-                result = soccer.req.type_enum.EarnPopcornRewardRequest;
+                result = soccer.req.type_enum.type_52;
                 break;
             case 53:
-                result = soccer.req.type_enum.CreatePreAssignedTargetsRequest;
+                result = soccer.req.type_enum.game_started;
                 break;
             case 54:
-                result = soccer.req.type_enum.EarnBonusChanceRewardRequest;
+                result = soccer.req.type_enum.delete_friend;
                 break;
             case 55:
-                result = soccer.req.type_enum.ViewTargetRequest;
+                result = soccer.req.type_enum.tournament_event;
                 break;
             case 56:
-                result = soccer.req.type_enum.EarnCardConvertRewardRequest;
+                result = soccer.req.type_enum.tournament_queue_progress;
                 break;
             case 57:
-                result = soccer.req.type_enum.EarnAddACardRewardRequest;
+                result = soccer.req.type_enum.type_57;
                 break;
             case 58:
-                result = soccer.req.type_enum.EarnJackpotReelRewardRequest;
+                result = soccer.req.type_enum.type_58;
                 break;
             case 59:
-                result = soccer.req.type_enum.CardsWithChoicesRequest;
+                result = soccer.req.type_enum.type_59;
                 break;
             case 60:
-                result = soccer.req.type_enum.EarnUnexpectedSymbolRewardRequest;
+                result = soccer.req.type_enum.type_60;
                 break;
             case 61:
-                result = soccer.req.type_enum.EarnGoldenTicketRewardRequest;
+                result = soccer.req.type_enum.type_61;
                 break;
             // Values 62 through 68 have no case between 61 and 69, so any of them is rejected by
             // the default branch.
             case 69:
-                result = soccer.req.type_enum.EarnBonusChanceGameRewardRequest;
+                result = soccer.req.type_enum.gift_action_result;
                 break;
             case 70:
-                result = soccer.req.type_enum.EarnTileJokerReelSelectionRewardRequest;
+                result = soccer.req.type_enum.shot_setup;
                 break;
             case 71:
-                result = soccer.req.type_enum.EarnSelectedCardRewardRequest;
+                result = soccer.req.type_enum.type_71;
                 break;
             case 72:
-                result = soccer.req.type_enum.EarnChristmasCardGameRewardRequest;
+                result = soccer.req.type_enum.type_72;
                 break;
             case 73:
-                result = soccer.req.type_enum.EarnCoinCollectRewardRequest;
+                result = soccer.req.type_enum.type_73;
                 break;
             case 74:
-                result = soccer.req.type_enum.EarnAddtlCardRewardRequest;
+                result = soccer.req.type_enum.type_74;
                 break;
             case 75:
-                result = soccer.req.type_enum.EarnReelRandomizerRewardRequest;
+                result = soccer.req.type_enum.type_75;
                 break;
             case 76:
-                result = soccer.req.type_enum.EarnHighestBingoAchievedRequest;
+                result = soccer.req.type_enum.type_76;
                 break;
             // Numbers 77 through 82 are not mapped, so the next accepted code after 76 is 83.
             case 83:
-                result = soccer.req.type_enum.EarnBigWinReelRewardRequest;
+                result = soccer.req.type_enum.new_items_info;
                 break;
             case 84:
-                result = soccer.req.type_enum.EarnTurboSpinReelRewardRequest;
+                result = soccer.req.type_enum.type_84;
                 break;
             case 85:
-                result = soccer.req.type_enum.EarnReflexBoosterReelRewardRequest;
+                result = soccer.req.type_enum.extra_time;
                 break;
             case 86:
-                result = soccer.req.type_enum.EarnJokerForAllReelRewardRequest;
+                result = soccer.req.type_enum.type_86;
                 break;
             case 89:
-                result = soccer.req.type_enum.EarnInstantWinReelRewardRequest;
+                result = soccer.req.type_enum.bag_request;
                 break;
             case 90:
-                result = soccer.req.type_enum.EarnBuyerReelRewardRequest;
+                result = soccer.req.type_enum.bag_response;
                 break;
             case 91:
-                result = soccer.req.type_enum.EarnGiftCardRewardRequest;
+                result = soccer.req.type_enum.bot_match_start;
                 break;
             // Code 92 is absent, so the sequence jumps from 91 to 93 here.
             case 93:
-                result = soccer.req.type_enum.HolidayEarnMorePickingGameRequest;
+                result = soccer.req.type_enum.tutorial_shown;
                 break;
             case 94:
-                result = soccer.req.type_enum.SubmitCollectASTToken;
+                result = soccer.req.type_enum.get_leaderboard_response;
                 break;
             case 95:
-                result = soccer.req.type_enum.VerifyFBKeyHash;
+                result = soccer.req.type_enum.get_leaderboard_result_response;
                 break;
             case 96:
-                result = soccer.req.type_enum.SpinningReelGameRequest;
+                result = soccer.req.type_enum.bot_timer_start;
                 break;
             case 97:
-                result = soccer.req.type_enum.PopcornGameRequest;
+                result = soccer.req.type_enum.game_timeout;
                 break;
             case 98:
-                result = soccer.req.type_enum.ViewBuyerReelBingoTownSelectionRequest;
+                result = soccer.req.type_enum.stats;
                 break;
             case 99:
-                result = soccer.req.type_enum.SingleMatchBingoRequest;
+                result = soccer.req.type_enum.timeout;
                 break;
             case 100:
-                result = soccer.req.type_enum.CardWildColorGameRequest;
+                result = soccer.req.type_enum.set_last_achievements;
                 break;
             case 101:
-                result = soccer.req.type_enum.CardsJackpotGameRequest;
+                result = soccer.req.type_enum.change_locale_request;
                 break;
             case 102:
-                result = soccer.req.type_enum.ViewBuyerReelAlphabetFourTownSelectionRequest;
+                result = soccer.req.type_enum.state_update;
                 break;
             case 103:
-                result = soccer.req.type_enum.ViewBuyerReelTournamentTownSelectionRequest;
+                result = soccer.req.type_enum.update_client_state;
                 break;
             case 104:
-                result = soccer.req.type_enum.ViewBuyerReelNumberFourTownSelectionRequest;
+                result = soccer.req.type_enum.goalkeeper_outcome;
                 break;
             case 105:
-                result = soccer.req.type_enum.PickingGameV2Request;
+                result = soccer.req.type_enum.luckyball;
                 break;
             case 106:
-                result = soccer.req.type_enum.ViewBuyerReelBingoFourTownSelectionRequest;
+                result = soccer.req.type_enum.friend_online;
                 break;
             case 107:
-                result = soccer.req.type_enum.ViewBuyerReelShamrockTownSelectionRequest;
+                result = soccer.req.type_enum.update_settings_request;
                 break;
             case 108:
-                result = soccer.req.type_enum.PickingGameSpecialV2Request;
+                result = soccer.req.type_enum.career_status_update;
                 break;
             case 109:
-                result = soccer.req.type_enum.PuzzleUpResultRequest;
+                result = soccer.req.type_enum.career_sp_request;
                 break;
             case 110:
-                result = soccer.req.type_enum.CollectASTRequest;
+                result = soccer.req.type_enum.career_reward;
                 break;
             case 111:
-                result = soccer.req.type_enum.EarnMixedCardGameRewardRequest;
+                result = soccer.req.type_enum.career_friends_progress;
                 break;
             case 112:
-                result = soccer.req.type_enum.WheelV2SpinRequest;
+                result = soccer.req.type_enum.career_sp_end;
                 break;
             case 113:
-                result = soccer.req.type_enum.ReelChainGameRequest;
+                result = soccer.req.type_enum.career_friends_activity;
                 break;
             case 114:
-                result = soccer.req.type_enum.EarnMegaFlashRewardRequest;
+                result = soccer.req.type_enum.purchase_other_request;
                 break;
             case 115:
-                result = soccer.req.type_enum.ReelChainGameAwardRequest;
+                result = soccer.req.type_enum.purchase_other_response;
                 break;
             case 116:
-                result = soccer.req.type_enum.EarnReelChainRewardRequest;
+                result = soccer.req.type_enum.open_timed_bag_for_product_request;
                 break;
             case 117:
-                result = soccer.req.type_enum.ClearReelChainRequest;
+                result = soccer.req.type_enum.open_timed_bag_for_product_response;
                 break;
             case 118:
-                result = soccer.req.type_enum.EarnSpinningShowTimeRewardRequest;
+                result = soccer.req.type_enum.start_timed_bag_for_slot_request;
                 break;
             case 119:
-                result = soccer.req.type_enum.EarningSpinningShowTimeRoomRewardRequest;
+                result = soccer.req.type_enum.start_timed_bag_for_slot_response;
                 break;
             case 120:
-                result = soccer.req.type_enum.EarnPirateBettySpinRewardRequest;
+                result = soccer.req.type_enum.open_timed_bag_for_slot_request;
                 break;
             case 121:
-                result = soccer.req.type_enum.PirateBettySpinRequest;
+                result = soccer.req.type_enum.open_timed_bag_for_slot_response;
                 break;
             case 122:
-                result = soccer.req.type_enum.BonusChanceGameV3Request;
+                result = soccer.req.type_enum.shop_cards;
                 break;
             case 123:
-                result = soccer.req.type_enum.UseWildcardReelConvertRequest;
+                result = soccer.req.type_enum.ads_reward_token;
                 break;
             case 124:
-                result = soccer.req.type_enum.ActivateMultiColorCollectorRequest;
+                result = soccer.req.type_enum.ads_reward_token_request;
                 break;
             case 125:
-                result = soccer.req.type_enum.RouletteViewCurrentPlayctionRequest;
+                result = soccer.req.type_enum.bundles_status;
                 break;
             case 126:
-                result = soccer.req.type_enum.RouletteRequest;
+                result = soccer.req.type_enum.new_achievement_response;
                 break;
             case 127:
-                result = soccer.req.type_enum.RouletteClaimBigWinRewardRequest;
+                result = soccer.req.type_enum.achievement_id;
                 break;
             case 128:
-                result = soccer.req.type_enum.MonsterGameInfoViewRequest;
+                result = soccer.req.type_enum.achievement_reward_response;
                 break;
             case 129:
-                result = soccer.req.type_enum.MonsterGamePlayactionInfoViewRequest;
+                result = soccer.req.type_enum.referee_request_goalkeeper;
                 break;
             case 130:
-                result = soccer.req.type_enum.MonsterGameTurnRequest;
+                result = soccer.req.type_enum.pom_id;
                 break;
             case 131:
-                result = soccer.req.type_enum.MonsterGameReelMatchRequest;
+                result = soccer.req.type_enum.cup_event_status_update;
                 break;
             case 132:
-                result = soccer.req.type_enum.MonsterGameBonusWheelRequest;
+                result = soccer.req.type_enum.pom_products_list;
                 break;
             case 133:
-                result = soccer.req.type_enum.MonsterGameViewTopBigWinnerRequest;
+                result = soccer.req.type_enum.server_timestamp;
                 break;
             case 134:
-                result = soccer.req.type_enum.EliteChampionshipGetStatusRequest;
+                result = soccer.req.type_enum.seasonal_leaderboard_response;
                 break;
             case 135:
-                result = soccer.req.type_enum.EliteChampionshipViewEntrantsRequest;
+                result = soccer.req.type_enum.seasonal_leaderboard_country_code;
                 break;
             case 136:
-                result = soccer.req.type_enum.EliteChampionshipEnterRequest;
+                result = soccer.req.type_enum.seasonal_leaderboard_country_response;
                 break;
             case 137:
-                result = soccer.req.type_enum.EliteChampionshipMatchRequest;
+                result = soccer.req.type_enum.seasonal_leaderboard_result;
                 break;
             case 138:
-                result = soccer.req.type_enum.BingoTruckGrantRewardRequest;
+                result = soccer.req.type_enum.update_counter;
                 break;
             case 139:
-                result = soccer.req.type_enum.BingoTruckFillUpRequest;
+                result = soccer.req.type_enum.video_ads_status;
                 break;
             case 140:
-                result = soccer.req.type_enum.BingoTruckBingoProgressRequest;
+                result = soccer.req.type_enum.video_ads_response;
                 break;
             case 141:
-                result = soccer.req.type_enum.BingoTruckClaimRewardRequest;
+                result = soccer.req.type_enum.video_ads_reset_progressive_request;
                 break;
             case 142:
-                result = soccer.req.type_enum.BingoTruckGetStatusRequest;
+                result = soccer.req.type_enum.video_ads_reset_progressive_response;
                 break;
             case 143:
-                result = soccer.req.type_enum.BingoTruckBuildingProgressRequest;
+                result = soccer.req.type_enum.client_trigger_request;
                 break;
             case 144:
-                result = soccer.req.type_enum.BingoTruckSpeedUpBuildingRequest;
+                result = soccer.req.type_enum.client_trigger_response;
                 break;
             case 145:
-                result = soccer.req.type_enum.BingoTruckClaimBoosterRewardRequest;
+                result = soccer.req.type_enum.minigame_response;
                 break;
             case 146:
-                result = soccer.req.type_enum.BingoTruckActivateBoosterRequest;
+                result = soccer.req.type_enum.minigame_result;
                 break;
             case 147:
-                result = soccer.req.type_enum.BingoTruckGetPowerUpStatusRequest;
+                result = soccer.req.type_enum.lucky_shot_update_response;
                 break;
             case 148:
-                result = soccer.req.type_enum.BingoTruckUsePowerUpRequest;
+                result = soccer.req.type_enum.type_148;
                 break;
             case 149:
-                result = soccer.req.type_enum.BingoTruckChooseBuildingByPlayerRequest;
+                result = soccer.req.type_enum.type_149;
                 break;
             case 150:
-                result = soccer.req.type_enum.BingoTruckClaimFreeBoosterForPlayerRequest;
+                result = soccer.req.type_enum.type_150;
                 break;
             case 151:
-                result = soccer.req.type_enum.BingoTruckActivateDoubleCoinBoosterRequest;
+                result = soccer.req.type_enum.type_151;
                 break;
             case 152:
-                result = soccer.req.type_enum.BingoTruckActivateInstantSpotBoosterRequest;
+                result = soccer.req.type_enum.type_152;
                 break;
             case 153:
-                result = soccer.req.type_enum.BingoTruckActivateInstantBingoSpotsRequest;
+                result = soccer.req.type_enum.video_ads_token_request;
                 break;
             case 154:
-                result = soccer.req.type_enum.BingoTruckActivateInstantBingoBoosterRequest;
+                result = soccer.req.type_enum.video_ads_token_response;
                 break;
             case 155:
-                result = soccer.req.type_enum.BingoTruckActivateMegaCoinsBoosterRequest;
+                result = soccer.req.type_enum.video_ads_end_request;
                 break;
             case 156:
-                result = soccer.req.type_enum.BingoTruckActivateRewardWheelBoostersRequest;
+                result = soccer.req.type_enum.video_ads_timeout;
                 break;
             case 157:
-                result = soccer.req.type_enum.BingoTruckActivateReelRandomizeBoosterRequest;
+                result = soccer.req.type_enum.user_info_additional_response;
                 break;
             case 158:
-                result = soccer.req.type_enum.BingoTruckUnlockWildcardReelRequest;
+                result = soccer.req.type_enum.lucky_shot_consolation;
                 break;
             case 159:
-                result = soccer.req.type_enum.BingoTruckUseWildcardReelBingoConvertRequest;
+                result = soccer.req.type_enum.type_159;
                 break;
             case 160:
-                result = soccer.req.type_enum.BingoTruckWildcardReelSpinRequest;
+                result = soccer.req.type_enum.type_160;
                 break;
             case 161:
-                result = soccer.req.type_enum.BingoTruckWildcardBoosterRewardRequest;
+                result = soccer.req.type_enum.type_161;
                 break;
             case 162:
-                result = soccer.req.type_enum.BingoTruckFillUpReelRequest;
+                result = soccer.req.type_enum.type_162;
                 break;
             case 163:
-                result = soccer.req.type_enum.BingoTruckBingoGridUpgradeRequest;
+                result = soccer.req.type_enum.type_163;
                 break;
             case 164:
-                result = soccer.req.type_enum.IncentiveRewardPlayedRequest;
+                result = soccer.req.type_enum.type_164;
                 break;
             case 165:
-                result = soccer.req.type_enum.SpinningMixBoosterRequest;
+                result = soccer.req.type_enum.type_165;
                 break;
             case 166:
-                result = soccer.req.type_enum.UpdateMixedChip;
+                result = soccer.req.type_enum.type_166;
                 break;
             case 167:
-                result = soccer.req.type_enum.ViewMixedChipPayoutRequest;
+                result = soccer.req.type_enum.type_167;
                 break;
             // Values 168 and 169 are not mapped; after 167 the next accepted code is 170.
             case 170:
-                result = soccer.req.type_enum.BingoMixResultsRequest;
+                result = soccer.req.type_enum.type_170;
                 break;
             case 171:
-                result = soccer.req.type_enum.BingoMixClaimRewardRequest;
+                result = soccer.req.type_enum.type_171;
                 break;
             case 172:
-                result = soccer.req.type_enum.SpinningWheelMixResultsRequest;
+                result = soccer.req.type_enum.type_172;
                 break;
             case 173:
-                result = soccer.req.type_enum.SpinningWheelMixClaimRewardRequest;
+                result = soccer.req.type_enum.type_173;
                 break;
             case 174:
-                result = soccer.req.type_enum.BingoTruckADCampaignClaimReward;
+                result = soccer.req.type_enum.type_174;
                 break;
             case 175:
-                result = soccer.req.type_enum.BingoTruckADCampaignGetStatus;
+                result = soccer.req.type_enum.type_175;
                 break;
             // Every number not listed above ends here, including negatives and anything above 175.
             // The reader raises an exception naming soccer.req.type_enum and the offending value,

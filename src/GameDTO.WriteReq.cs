@@ -14,445 +14,445 @@ public sealed partial class GameDTO : global::ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		switch (num)
 		{
-		case soccer.req.type_enum.login_request:
+		case soccer.req.type_enum.create_session:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case soccer.req.type_enum.login_response:
+		case soccer.req.type_enum.session_state:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case soccer.req.type_enum.create_user:
+		case soccer.req.type_enum.enter_game_queue:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case soccer.req.type_enum.game_room_description:
+		case soccer.req.type_enum.collect_free_coins:
 			global::ProtoBuf.ProtoWriter.WriteInt32(24, b);
 			break;
-		case soccer.req.type_enum.client_request:
+		case soccer.req.type_enum.game_starting:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case soccer.req.type_enum.worldstate_broadcast:
+		case soccer.req.type_enum.game_ended:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case soccer.req.type_enum.chat_broadcast:
+		case soccer.req.type_enum.disconnect:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case soccer.req.type_enum.bot_register_request:
+		case soccer.req.type_enum.shot_taken:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case soccer.req.type_enum.bot_register_response:
+		case soccer.req.type_enum.animate_shot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case soccer.req.type_enum.client_lerp_request:
+		case soccer.req.type_enum.shot_outcome:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case soccer.req.type_enum.client_lerp_data:
+		case soccer.req.type_enum.ping:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case soccer.req.type_enum.client_lerp_interrupt_origin:
+		case soccer.req.type_enum.pang:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case soccer.req.type_enum.client_lerp_interrupt_update:
+		case soccer.req.type_enum.rtt:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
-		case soccer.req.type_enum.client_ping_request:
+		case soccer.req.type_enum.user_info_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, b);
 			break;
-		case soccer.req.type_enum.client_ping_response:
+		case soccer.req.type_enum.user_info_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, b);
 			break;
-		case soccer.req.type_enum.client_quit_origin:
+		case soccer.req.type_enum.configuration_changed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, b);
 			break;
-		case soccer.req.type_enum.client_quit_update:
+		case soccer.req.type_enum.enter_game_queue_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
 			break;
-		case soccer.req.type_enum.client_switch_field_request:
+		case soccer.req.type_enum.tournament_state:
 			global::ProtoBuf.ProtoWriter.WriteInt32(22, b);
 			break;
-		case soccer.req.type_enum.client_switch_field_update:
+		case soccer.req.type_enum.request_match:
 			global::ProtoBuf.ProtoWriter.WriteInt32(23, b);
 			break;
-		case soccer.req.type_enum.client_chat_request:
+		case soccer.req.type_enum.match_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(25, b);
 			break;
-		case soccer.req.type_enum.client_chat_origin:
+		case soccer.req.type_enum.get_friend_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(26, b);
 			break;
-		case soccer.req.type_enum.client_chat_update:
+		case soccer.req.type_enum.add_friend:
 			global::ProtoBuf.ProtoWriter.WriteInt32(27, b);
 			break;
-		case soccer.req.type_enum.client_reset_favourites_request:
+		case soccer.req.type_enum.chat_message_notification:
 			global::ProtoBuf.ProtoWriter.WriteInt32(29, b);
 			break;
-		case soccer.req.type_enum.client_reset_favourites_update:
+		case soccer.req.type_enum.user_info_update:
 			global::ProtoBuf.ProtoWriter.WriteInt32(30, b);
 			break;
-		case soccer.req.type_enum.client_edit_favourites_request:
+		case soccer.req.type_enum.collect_free_coins_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(31, b);
 			break;
-		case soccer.req.type_enum.client_edit_favourites_update:
+		case soccer.req.type_enum.validate_transaction_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(32, b);
 			break;
-		case soccer.req.type_enum.client_favourite_request:
+		case soccer.req.type_enum.validate_transaction_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(33, b);
 			break;
-		case soccer.req.type_enum.client_favourite_update:
+		case soccer.req.type_enum.purchase_product_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(34, b);
 			break;
-		case soccer.req.type_enum.client_force_frequencies:
+		case soccer.req.type_enum.purchase_product_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(35, b);
 			break;
-		case soccer.req.type_enum.client_keyboard_toggle_request:
+		case soccer.req.type_enum.upgrade_guest_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(36, b);
 			break;
-		case soccer.req.type_enum.client_keyboard_toggle_data:
+		case soccer.req.type_enum.upgrade_guest_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(37, b);
 			break;
-		case soccer.req.type_enum.client_keyboard_commands_list:
+		case soccer.req.type_enum.match_request_declined:
 			global::ProtoBuf.ProtoWriter.WriteInt32(38, b);
 			break;
-		case soccer.req.type_enum.client_login_request:
+		case soccer.req.type_enum.decline_match_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(39, b);
 			break;
-		case soccer.req.type_enum.client_login_interrupt:
+		case soccer.req.type_enum.type_40:
 			global::ProtoBuf.ProtoWriter.WriteInt32(40, b);
 			break;
-		case soccer.req.type_enum.client_login_update:
+		case soccer.req.type_enum.type_41:
 			global::ProtoBuf.ProtoWriter.WriteInt32(41, b);
 			break;
-		case soccer.req.type_enum.client_login_intialize:
+		case soccer.req.type_enum.search_user_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(42, b);
 			break;
-		case soccer.req.type_enum.client_logout_origin:
+		case soccer.req.type_enum.search_user_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(43, b);
 			break;
-		case soccer.req.type_enum.client_logout_update:
+		case soccer.req.type_enum.spin_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(45, b);
 			break;
-		case soccer.req.type_enum.client_falling_update:
+		case soccer.req.type_enum.type_44:
 			global::ProtoBuf.ProtoWriter.WriteInt32(44, b);
 			break;
-		case soccer.req.type_enum.client_animation_update:
+		case soccer.req.type_enum.referee_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(49, b);
 			break;
-		case soccer.req.type_enum.client_question_update:
+		case soccer.req.type_enum.type_50:
 			global::ProtoBuf.ProtoWriter.WriteInt32(50, b);
 			break;
-		case soccer.req.type_enum.client_heavy_sync_request:
+		case soccer.req.type_enum.type_52:
 			global::ProtoBuf.ProtoWriter.WriteInt32(52, b);
 			break;
-		case soccer.req.type_enum.client_heavy_sync_data:
+		case soccer.req.type_enum.game_started:
 			global::ProtoBuf.ProtoWriter.WriteInt32(53, b);
 			break;
-		case soccer.req.type_enum.client_animation_grid:
+		case soccer.req.type_enum.delete_friend:
 			global::ProtoBuf.ProtoWriter.WriteInt32(54, b);
 			break;
-		case soccer.req.type_enum.client_animation_finished:
+		case soccer.req.type_enum.tournament_event:
 			global::ProtoBuf.ProtoWriter.WriteInt32(55, b);
 			break;
-		case soccer.req.type_enum.client_kiss_cam_request:
+		case soccer.req.type_enum.tournament_queue_progress:
 			global::ProtoBuf.ProtoWriter.WriteInt32(56, b);
 			break;
-		case soccer.req.type_enum.client_kiss_cam_update:
+		case soccer.req.type_enum.type_57:
 			global::ProtoBuf.ProtoWriter.WriteInt32(57, b);
 			break;
-		case soccer.req.type_enum.client_kiss_cam_answer:
+		case soccer.req.type_enum.type_58:
 			global::ProtoBuf.ProtoWriter.WriteInt32(58, b);
 			break;
-		case soccer.req.type_enum.client_special_question_update:
+		case soccer.req.type_enum.type_59:
 			global::ProtoBuf.ProtoWriter.WriteInt32(59, b);
 			break;
-		case soccer.req.type_enum.client_answer_start:
+		case soccer.req.type_enum.type_60:
 			global::ProtoBuf.ProtoWriter.WriteInt32(60, b);
 			break;
-		case soccer.req.type_enum.client_answer_end:
+		case soccer.req.type_enum.type_61:
 			global::ProtoBuf.ProtoWriter.WriteInt32(61, b);
 			break;
-		case soccer.req.type_enum.client_smiley_update:
+		case soccer.req.type_enum.gift_action_result:
 			global::ProtoBuf.ProtoWriter.WriteInt32(69, b);
 			break;
-		case soccer.req.type_enum.client_trap_activation:
+		case soccer.req.type_enum.shot_setup:
 			global::ProtoBuf.ProtoWriter.WriteInt32(70, b);
 			break;
-		case soccer.req.type_enum.client_trap_update:
+		case soccer.req.type_enum.type_71:
 			global::ProtoBuf.ProtoWriter.WriteInt32(71, b);
 			break;
-		case soccer.req.type_enum.client_specialcharacters_data:
+		case soccer.req.type_enum.type_72:
 			global::ProtoBuf.ProtoWriter.WriteInt32(72, b);
 			break;
-		case soccer.req.type_enum.client_followups_allow_prolong:
+		case soccer.req.type_enum.type_73:
 			global::ProtoBuf.ProtoWriter.WriteInt32(73, b);
 			break;
-		case soccer.req.type_enum.client_followups_allowed:
+		case soccer.req.type_enum.type_74:
 			global::ProtoBuf.ProtoWriter.WriteInt32(74, b);
 			break;
-		case soccer.req.type_enum.client_followups_update:
+		case soccer.req.type_enum.type_75:
 			global::ProtoBuf.ProtoWriter.WriteInt32(75, b);
 			break;
-		case soccer.req.type_enum.client_followups_kick_request:
+		case soccer.req.type_enum.type_76:
 			global::ProtoBuf.ProtoWriter.WriteInt32(76, b);
 			break;
-		case soccer.req.type_enum.client_powerups_speedboost:
+		case soccer.req.type_enum.new_items_info:
 			global::ProtoBuf.ProtoWriter.WriteInt32(83, b);
 			break;
-		case soccer.req.type_enum.client_powerups_freezeall:
+		case soccer.req.type_enum.type_84:
 			global::ProtoBuf.ProtoWriter.WriteInt32(84, b);
 			break;
-		case soccer.req.type_enum.client_powerups_lightning:
+		case soccer.req.type_enum.extra_time:
 			global::ProtoBuf.ProtoWriter.WriteInt32(85, b);
 			break;
-		case soccer.req.type_enum.client_powerups_jetfire:
+		case soccer.req.type_enum.type_86:
 			global::ProtoBuf.ProtoWriter.WriteInt32(86, b);
 			break;
-		case soccer.req.type_enum.client_collect_ball_request:
+		case soccer.req.type_enum.bag_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(89, b);
 			break;
-		case soccer.req.type_enum.client_collect_ball_update:
+		case soccer.req.type_enum.bag_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(90, b);
 			break;
-		case soccer.req.type_enum.client_full_sync_update:
+		case soccer.req.type_enum.bot_match_start:
 			global::ProtoBuf.ProtoWriter.WriteInt32(91, b);
 			break;
-		case soccer.req.type_enum.client_ultraspeed:
+		case soccer.req.type_enum.tutorial_shown:
 			global::ProtoBuf.ProtoWriter.WriteInt32(93, b);
 			break;
-		case soccer.req.type_enum.client_extendedfollowups_kick_request:
+		case soccer.req.type_enum.get_leaderboard_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(94, b);
 			break;
-		case soccer.req.type_enum.client_extendedfollowups_allowed:
+		case soccer.req.type_enum.get_leaderboard_result_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(95, b);
 			break;
-		case soccer.req.type_enum.client_extendedfollowups_update:
+		case soccer.req.type_enum.bot_timer_start:
 			global::ProtoBuf.ProtoWriter.WriteInt32(96, b);
 			break;
-		case soccer.req.type_enum.client_extendedfollowups_allow_prolong:
+		case soccer.req.type_enum.game_timeout:
 			global::ProtoBuf.ProtoWriter.WriteInt32(97, b);
 			break;
-		case soccer.req.type_enum.client_punishment_update:
+		case soccer.req.type_enum.stats:
 			global::ProtoBuf.ProtoWriter.WriteInt32(98, b);
 			break;
-		case soccer.req.type_enum.client_ball_flight_answer:
+		case soccer.req.type_enum.timeout:
 			global::ProtoBuf.ProtoWriter.WriteInt32(99, b);
 			break;
-		case soccer.req.type_enum.client_gravity_change:
+		case soccer.req.type_enum.set_last_achievements:
 			global::ProtoBuf.ProtoWriter.WriteInt32(100, b);
 			break;
-		case soccer.req.type_enum.client_shooting_technique_update:
+		case soccer.req.type_enum.change_locale_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
 			break;
-		case soccer.req.type_enum.client_punishment_question_update:
+		case soccer.req.type_enum.state_update:
 			global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
 			break;
-		case soccer.req.type_enum.client_miss_update:
+		case soccer.req.type_enum.update_client_state:
 			global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
 			break;
-		case soccer.req.type_enum.client_touch_start_request:
+		case soccer.req.type_enum.goalkeeper_outcome:
 			global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
 			break;
-		case soccer.req.type_enum.client_touch_start_update:
+		case soccer.req.type_enum.luckyball:
 			global::ProtoBuf.ProtoWriter.WriteInt32(105, b);
 			break;
-		case soccer.req.type_enum.client_trap_answer:
+		case soccer.req.type_enum.friend_online:
 			global::ProtoBuf.ProtoWriter.WriteInt32(106, b);
 			break;
-		case soccer.req.type_enum.client_sudden_death_update:
+		case soccer.req.type_enum.update_settings_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(107, b);
 			break;
-		case soccer.req.type_enum.client_sudden_death_initial:
+		case soccer.req.type_enum.career_status_update:
 			global::ProtoBuf.ProtoWriter.WriteInt32(108, b);
 			break;
-		case soccer.req.type_enum.client_opponent_quitted_update:
+		case soccer.req.type_enum.career_sp_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(109, b);
 			break;
-		case soccer.req.type_enum.client_sudden_death_add_player_question:
+		case soccer.req.type_enum.career_reward:
 			global::ProtoBuf.ProtoWriter.WriteInt32(110, b);
 			break;
-		case soccer.req.type_enum.client_sudden_death_initial_information_finished:
+		case soccer.req.type_enum.career_friends_progress:
 			global::ProtoBuf.ProtoWriter.WriteInt32(111, b);
 			break;
-		case soccer.req.type_enum.client_sudden_death_remove_player_question:
+		case soccer.req.type_enum.career_sp_end:
 			global::ProtoBuf.ProtoWriter.WriteInt32(112, b);
 			break;
-		case soccer.req.type_enum.client_delayed_server_switch_request:
+		case soccer.req.type_enum.career_friends_activity:
 			global::ProtoBuf.ProtoWriter.WriteInt32(113, b);
 			break;
-		case soccer.req.type_enum.client_delayed_server_switch_update:
+		case soccer.req.type_enum.purchase_other_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(114, b);
 			break;
-		case soccer.req.type_enum.client_dynamic_holes_change:
+		case soccer.req.type_enum.purchase_other_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(115, b);
 			break;
-		case soccer.req.type_enum.client_stadium_sound_update:
+		case soccer.req.type_enum.open_timed_bag_for_product_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(116, b);
 			break;
-		case soccer.req.type_enum.client_video_change_time_update:
+		case soccer.req.type_enum.open_timed_bag_for_product_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(117, b);
 			break;
-		case soccer.req.type_enum.client_basic_punishment_update:
+		case soccer.req.type_enum.start_timed_bag_for_slot_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(118, b);
 			break;
-		case soccer.req.type_enum.client_basic_punishment_instructions_update:
+		case soccer.req.type_enum.start_timed_bag_for_slot_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(119, b);
 			break;
-		case soccer.req.type_enum.client_basic_punishment_answer:
+		case soccer.req.type_enum.open_timed_bag_for_slot_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(120, b);
 			break;
-		case soccer.req.type_enum.client_sight_effect:
+		case soccer.req.type_enum.open_timed_bag_for_slot_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(121, b);
 			break;
-		case soccer.req.type_enum.client_field_texture:
+		case soccer.req.type_enum.shop_cards:
 			global::ProtoBuf.ProtoWriter.WriteInt32(122, b);
 			break;
-		case soccer.req.type_enum.client_answer_time_changes_data:
+		case soccer.req.type_enum.ads_reward_token:
 			global::ProtoBuf.ProtoWriter.WriteInt32(123, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_holes_update:
+		case soccer.req.type_enum.ads_reward_token_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(124, b);
 			break;
-		case soccer.req.type_enum.client_custom_position_request:
+		case soccer.req.type_enum.bundles_status:
 			global::ProtoBuf.ProtoWriter.WriteInt32(125, b);
 			break;
-		case soccer.req.type_enum.client_custom_position_response:
+		case soccer.req.type_enum.new_achievement_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(126, b);
 			break;
-		case soccer.req.type_enum.client_turn_end_marker:
+		case soccer.req.type_enum.achievement_id:
 			global::ProtoBuf.ProtoWriter.WriteInt32(127, b);
 			break;
-		case soccer.req.type_enum.client_branding:
+		case soccer.req.type_enum.achievement_reward_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(128, b);
 			break;
-		case soccer.req.type_enum.client_field_texture_alt:
+		case soccer.req.type_enum.referee_request_goalkeeper:
 			global::ProtoBuf.ProtoWriter.WriteInt32(129, b);
 			break;
-		case soccer.req.type_enum.client_advantages_update:
+		case soccer.req.type_enum.pom_id:
 			global::ProtoBuf.ProtoWriter.WriteInt32(130, b);
 			break;
-		case soccer.req.type_enum.client_random_bench_players:
+		case soccer.req.type_enum.cup_event_status_update:
 			global::ProtoBuf.ProtoWriter.WriteInt32(131, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_video_change_time_update:
+		case soccer.req.type_enum.pom_products_list:
 			global::ProtoBuf.ProtoWriter.WriteInt32(132, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_video_change_time_token_update:
+		case soccer.req.type_enum.server_timestamp:
 			global::ProtoBuf.ProtoWriter.WriteInt32(133, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_twin_dared:
+		case soccer.req.type_enum.seasonal_leaderboard_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(134, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_shared_affections:
+		case soccer.req.type_enum.seasonal_leaderboard_country_code:
 			global::ProtoBuf.ProtoWriter.WriteInt32(135, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_granny_cart:
+		case soccer.req.type_enum.seasonal_leaderboard_country_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(136, b);
 			break;
-		case soccer.req.type_enum.client_video_questionnaire_open:
+		case soccer.req.type_enum.seasonal_leaderboard_result:
 			global::ProtoBuf.ProtoWriter.WriteInt32(137, b);
 			break;
-		case soccer.req.type_enum.client_music_settings:
+		case soccer.req.type_enum.update_counter:
 			global::ProtoBuf.ProtoWriter.WriteInt32(138, b);
 			break;
-		case soccer.req.type_enum.client_stadium_id:
+		case soccer.req.type_enum.video_ads_status:
 			global::ProtoBuf.ProtoWriter.WriteInt32(139, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_dynamic_holes_update:
+		case soccer.req.type_enum.video_ads_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(140, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_wbct_update:
+		case soccer.req.type_enum.video_ads_reset_progressive_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(141, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_dynamic_holes_control_request:
+		case soccer.req.type_enum.video_ads_reset_progressive_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(142, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_wbct_control_request:
+		case soccer.req.type_enum.client_trigger_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(143, b);
 			break;
-		case soccer.req.type_enum.client_first_pass_status:
+		case soccer.req.type_enum.client_trigger_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(144, b);
 			break;
-		case soccer.req.type_enum.client_opponent_first_pass_status:
+		case soccer.req.type_enum.minigame_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(145, b);
 			break;
-		case soccer.req.type_enum.client_first_pass_bonus_status:
+		case soccer.req.type_enum.minigame_result:
 			global::ProtoBuf.ProtoWriter.WriteInt32(146, b);
 			break;
-		case soccer.req.type_enum.client_first_pass_token_update:
+		case soccer.req.type_enum.lucky_shot_update_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(147, b);
 			break;
-		case soccer.req.type_enum.client_opponent_speed_traps_status:
+		case soccer.req.type_enum.type_148:
 			global::ProtoBuf.ProtoWriter.WriteInt32(148, b);
 			break;
-		case soccer.req.type_enum.client_reached_speed:
+		case soccer.req.type_enum.type_149:
 			global::ProtoBuf.ProtoWriter.WriteInt32(149, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_video_questionnaire_placeholder:
+		case soccer.req.type_enum.type_150:
 			global::ProtoBuf.ProtoWriter.WriteInt32(150, b);
 			break;
-		case soccer.req.type_enum.client_seasonal_challenge:
+		case soccer.req.type_enum.type_151:
 			global::ProtoBuf.ProtoWriter.WriteInt32(151, b);
 			break;
-		case soccer.req.type_enum.client_speed_traps_status:
+		case soccer.req.type_enum.type_152:
 			global::ProtoBuf.ProtoWriter.WriteInt32(152, b);
 			break;
-		case soccer.req.type_enum.client_powerups_token_update:
+		case soccer.req.type_enum.video_ads_token_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(153, b);
 			break;
-		case soccer.req.type_enum.client_reserved_154:
+		case soccer.req.type_enum.video_ads_token_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(154, b);
 			break;
-		case soccer.req.type_enum.client_reserved_155:
+		case soccer.req.type_enum.video_ads_end_request:
 			global::ProtoBuf.ProtoWriter.WriteInt32(155, b);
 			break;
-		case soccer.req.type_enum.client_reserved_156:
+		case soccer.req.type_enum.video_ads_timeout:
 			global::ProtoBuf.ProtoWriter.WriteInt32(156, b);
 			break;
-		case soccer.req.type_enum.client_reserved_157:
+		case soccer.req.type_enum.user_info_additional_response:
 			global::ProtoBuf.ProtoWriter.WriteInt32(157, b);
 			break;
-		case soccer.req.type_enum.client_reserved_158:
+		case soccer.req.type_enum.lucky_shot_consolation:
 			global::ProtoBuf.ProtoWriter.WriteInt32(158, b);
 			break;
-		case soccer.req.type_enum.client_reserved_159:
+		case soccer.req.type_enum.type_159:
 			global::ProtoBuf.ProtoWriter.WriteInt32(159, b);
 			break;
-		case soccer.req.type_enum.client_video_ad_able_to_take_place:
+		case soccer.req.type_enum.type_160:
 			global::ProtoBuf.ProtoWriter.WriteInt32(160, b);
 			break;
-		case soccer.req.type_enum.client_original_video_questionnaire_update:
+		case soccer.req.type_enum.type_161:
 			global::ProtoBuf.ProtoWriter.WriteInt32(161, b);
 			break;
-		case soccer.req.type_enum.client_original_video_change_question_update:
+		case soccer.req.type_enum.type_162:
 			global::ProtoBuf.ProtoWriter.WriteInt32(162, b);
 			break;
-		case soccer.req.type_enum.client_original_video_end_of_questionnaire:
+		case soccer.req.type_enum.type_163:
 			global::ProtoBuf.ProtoWriter.WriteInt32(163, b);
 			break;
-		case soccer.req.type_enum.client_original_video_timeout:
+		case soccer.req.type_enum.type_164:
 			global::ProtoBuf.ProtoWriter.WriteInt32(164, b);
 			break;
-		case soccer.req.type_enum.client_player_outro_change_update:
+		case soccer.req.type_enum.type_165:
 			global::ProtoBuf.ProtoWriter.WriteInt32(165, b);
 			break;
-		case soccer.req.type_enum.client_opponent_flag_change_update:
+		case soccer.req.type_enum.type_166:
 			global::ProtoBuf.ProtoWriter.WriteInt32(166, b);
 			break;
-		case soccer.req.type_enum.client_sonar_update:
+		case soccer.req.type_enum.type_167:
 			global::ProtoBuf.ProtoWriter.WriteInt32(167, b);
 			break;
-		case soccer.req.type_enum.client_original_video_question_results:
+		case soccer.req.type_enum.type_170:
 			global::ProtoBuf.ProtoWriter.WriteInt32(170, b);
 			break;
-		case soccer.req.type_enum.client_hotcold_update:
+		case soccer.req.type_enum.type_171:
 			global::ProtoBuf.ProtoWriter.WriteInt32(171, b);
 			break;
-		case soccer.req.type_enum.client_blind_shonaissance_update:
+		case soccer.req.type_enum.type_172:
 			global::ProtoBuf.ProtoWriter.WriteInt32(172, b);
 			break;
-		case soccer.req.type_enum.client_radar_update:
+		case soccer.req.type_enum.type_173:
 			global::ProtoBuf.ProtoWriter.WriteInt32(173, b);
 			break;
-		case soccer.req.type_enum.client_speed_shooter_status:
+		case soccer.req.type_enum.type_174:
 			global::ProtoBuf.ProtoWriter.WriteInt32(174, b);
 			break;
-		case soccer.req.type_enum.client_cooldowns_update:
+		case soccer.req.type_enum.type_175:
 			global::ProtoBuf.ProtoWriter.WriteInt32(175, b);
 			break;
 		default:

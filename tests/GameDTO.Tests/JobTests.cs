@@ -18,10 +18,10 @@ public class JobTests
     }
 
     [Fact]
-    public void ReqCarriesItsTypeUnderAnyNameAndEveryInnerMessage()
+    public void ReqCarriesItsTypeAndEveryInnerMessage()
     {
-        Assert.Equal("0802", Bytes(new req { type = req.type_enum.KeepAliveRequest }));
-        Assert.Equal(req.type_enum.login_response, Read<req>("0802").type);
+        Assert.Equal("0802", Bytes(new req { type = req.type_enum.session_state }));
+        Assert.Equal(req.type_enum.session_state, Read<req>("0802").type);
         var full = Fill(new req());
         AssertSame(full, RoundTrip(full));
     }
