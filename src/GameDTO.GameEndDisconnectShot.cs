@@ -116,7 +116,7 @@ public sealed partial class GameDTO : TypeModel {
     if (instance == null) { instance = new game_ended(); ProtoReader.NoteObject(instance, source); }
     return instance;
   }
-  private static void Write(disconnect instance, ProtoWriter dest) {if ((((object)instance).GetType() != typeof(disconnect))){ TypeModel.ThrowUnexpectedSubtype(typeof(disconnect), ((object)instance).GetType()); }
+  private static void Write(disconnect instance, ProtoWriter dest) {if (instance.GetType() != typeof(disconnect)) { TypeModel.ThrowUnexpectedSubtype(typeof(disconnect), instance.GetType()); }
 
     disconnect.reason_enum reason = instance.reason;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -186,7 +186,7 @@ public sealed partial class GameDTO : TypeModel {
     if (instance == null) { instance = new disconnect(); ProtoReader.NoteObject(instance, source); }
     return instance;
   }
-  private static void Write(shot_taken instance, ProtoWriter dest) {if ((((object)instance).GetType() != typeof(shot_taken))){ TypeModel.ThrowUnexpectedSubtype(typeof(shot_taken), ((object)instance).GetType()); }
+  private static void Write(shot_taken instance, ProtoWriter dest) {if (instance.GetType() != typeof(shot_taken)) { TypeModel.ThrowUnexpectedSubtype(typeof(shot_taken), instance.GetType()); }
 
     if (instance.player_id != null)
     {

@@ -86,7 +86,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt32(lastCareerStage, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static soccer.enter_game_queue_request Read(soccer.enter_game_queue_request instance, ProtoBuf.ProtoReader reader)
@@ -170,7 +170,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
                     instance.last_career_stage = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
@@ -295,7 +295,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static soccer.game_starting Read(soccer.game_starting instance, ProtoBuf.ProtoReader reader)
@@ -438,7 +438,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
                     break;
                 }
                 default:
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
@@ -547,7 +547,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteUInt64(leaderboardContribution, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     #endregion

@@ -302,7 +302,7 @@ public sealed partial class GameDTO : TypeModel {
                     fieldNumber = source.FieldNumber;
                     do {
                         token = ProtoReader.StartSubItem(source);
-                        get_friend_response_data.Add((soccer.friend_info)Read((soccer.friend_info)null, source));
+                        get_friend_response_data.Add(Read((soccer.friend_info)null, source));
                         ProtoReader.EndSubItem(token, source);
                     } while(source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -407,7 +407,7 @@ public sealed partial class GameDTO : TypeModel {
                     fieldNumber = source.FieldNumber;
                     do {
                         token = ProtoReader.StartSubItem(source);
-                        search_user_response_data.Add((soccer.searched_user_info)Read((soccer.searched_user_info)null, source));
+                        search_user_response_data.Add(Read((soccer.searched_user_info)null, source));
                         ProtoReader.EndSubItem(token, source);
                     } while(source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -427,7 +427,7 @@ public sealed partial class GameDTO : TypeModel {
                     fieldNumber = source.FieldNumber;
                     do {
                         token = ProtoReader.StartSubItem(source);
-                        offline_game_debit_data.Add((soccer.offline_game_report)Read((soccer.offline_game_report)null, source));
+                        offline_game_debit_data.Add(Read((soccer.offline_game_report)null, source));
                         ProtoReader.EndSubItem(token, source);
                     } while(source.TryReadFieldHeader(fieldNumber));
                     break;

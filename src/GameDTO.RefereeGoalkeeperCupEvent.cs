@@ -110,7 +110,7 @@ public sealed partial class GameDTO : TypeModel
                     if(obj == null) { ProtoReader.NoteObject(obj = new soccer.referee_request_goalkeeper(), reader); }
                     // The current nested value, possibly null, is passed to the outcome overload
                     // of Read, so a repeated field 1 merges into it instead of starting over.
-                    soccer.goalkeeper_outcome __GoalkeeperOutcome = (soccer.goalkeeper_outcome) obj.goalkeeper_outcome;
+                    soccer.goalkeeper_outcome __GoalkeeperOutcome = obj.goalkeeper_outcome;
                     SubItemToken __pbt__GoalkeeperOutcome = ProtoReader.StartSubItem(reader); __GoalkeeperOutcome = Read(__GoalkeeperOutcome, reader); ProtoReader.EndSubItem(__pbt__GoalkeeperOutcome, reader);
                     // Only a non-null result replaces the field, so a nested read that yields null
                     // never clears an existing outcome.
@@ -123,7 +123,7 @@ public sealed partial class GameDTO : TypeModel
                     if(obj == null) { ProtoReader.NoteObject(obj = new soccer.referee_request_goalkeeper(), reader); }
                     // The same merge-into-existing pattern applies to every vector field, with
                     // start_pos as the first example.
-                    soccer.vector __StartPos = (soccer.vector) obj.start_pos;
+                    soccer.vector __StartPos = obj.start_pos;
                     SubItemToken __pbt__StartPos = ProtoReader.StartSubItem(reader); __StartPos = Read(__StartPos, reader); ProtoReader.EndSubItem(__pbt__StartPos, reader);
                     if (__StartPos != null)
                     {
@@ -132,7 +132,7 @@ public sealed partial class GameDTO : TypeModel
                     break;
                 case 3:
                     if(obj == null) { ProtoReader.NoteObject(obj = new soccer.referee_request_goalkeeper(), reader); }
-                    soccer.vector __EndPos = (soccer.vector) obj.end_pos;
+                    soccer.vector __EndPos = obj.end_pos;
                     SubItemToken __pbt__EndPos = ProtoReader.StartSubItem(reader); __EndPos = Read(__EndPos, reader); ProtoReader.EndSubItem(__pbt__EndPos, reader);
                     if (__EndPos != null)
                     {
@@ -155,7 +155,7 @@ public sealed partial class GameDTO : TypeModel
                     break;
                 case 6:
                     if(obj == null) { ProtoReader.NoteObject(obj = new soccer.referee_request_goalkeeper(), reader); }
-                    soccer.vector __PtStart = (soccer.vector) obj.pt_start;
+                    soccer.vector __PtStart = obj.pt_start;
                     SubItemToken __pbt__PtStart = ProtoReader.StartSubItem(reader); __PtStart = Read(__PtStart, reader); ProtoReader.EndSubItem(__pbt__PtStart, reader);
                     if (__PtStart != null)
                     {
@@ -164,7 +164,7 @@ public sealed partial class GameDTO : TypeModel
                     break;
                 case 7:
                     if(obj == null) { ProtoReader.NoteObject(obj = new soccer.referee_request_goalkeeper(), reader); }
-                    soccer.vector __PtEnd = (soccer.vector) obj.pt_end;
+                    soccer.vector __PtEnd = obj.pt_end;
                     SubItemToken __pbt__PtEnd = ProtoReader.StartSubItem(reader); __PtEnd = Read(__PtEnd, reader); ProtoReader.EndSubItem(__pbt__PtEnd, reader);
                     if (__PtEnd != null)
                     {
@@ -197,7 +197,7 @@ public sealed partial class GameDTO : TypeModel
                     break;
                 case 12:
                     if(obj == null) { ProtoReader.NoteObject(obj = new soccer.referee_request_goalkeeper(), reader); }
-                    soccer.vector __LastShotFinalTarget = (soccer.vector) obj.last_shot_final_target;
+                    soccer.vector __LastShotFinalTarget = obj.last_shot_final_target;
                     SubItemToken __pbt__LastShotFinalTarget = ProtoReader.StartSubItem(reader); __LastShotFinalTarget = Read(__LastShotFinalTarget, reader); ProtoReader.EndSubItem(__pbt__LastShotFinalTarget, reader);
                     if (__LastShotFinalTarget != null)
                     {
@@ -220,7 +220,7 @@ public sealed partial class GameDTO : TypeModel
                     break;
                 case 15:
                     if(obj == null) { ProtoReader.NoteObject(obj = new soccer.referee_request_goalkeeper(), reader); }
-                    soccer.vector __GoalkeeperPos = (soccer.vector) obj.goalkeeper_pos;
+                    soccer.vector __GoalkeeperPos = obj.goalkeeper_pos;
                     SubItemToken __pbt__GoalkeeperPos = ProtoReader.StartSubItem(reader); __GoalkeeperPos = Read(__GoalkeeperPos, reader); ProtoReader.EndSubItem(__pbt__GoalkeeperPos, reader);
                     if (__GoalkeeperPos != null)
                     {
@@ -229,7 +229,7 @@ public sealed partial class GameDTO : TypeModel
                     break;
                 case 16:
                     if(obj == null) { ProtoReader.NoteObject(obj = new soccer.referee_request_goalkeeper(), reader); }
-                    soccer.vector __PerfectPlungeTarget = (soccer.vector) obj.perfect_plunge_target;
+                    soccer.vector __PerfectPlungeTarget = obj.perfect_plunge_target;
                     SubItemToken __pbt__PerfectPlungeTarget = ProtoReader.StartSubItem(reader); __PerfectPlungeTarget = Read(__PerfectPlungeTarget, reader); ProtoReader.EndSubItem(__pbt__PerfectPlungeTarget, reader);
                     if (__PerfectPlungeTarget != null)
                     {

@@ -14,25 +14,25 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             switch (val)
             {
                 case soccer.session_state.current_game_state_enum.game_state_active_session:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case soccer.session_state.current_game_state_enum.game_state_free_coin_ongoing: 
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case soccer.session_state.current_game_state_enum.game_state_ongoing_game: 
-                    ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case soccer.session_state.current_game_state_enum.game_state_ongoing_tournament: 
-                    ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case soccer.session_state.current_game_state_enum.game_state_ongoing_mission: 
-                    ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 case soccer.session_state.current_game_state_enum.game_state_mission_completed: 
-                    ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 case soccer.session_state.current_game_state_enum.game_state_ongoing_head_to_head: 
-                    ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -336,10 +336,10 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             switch (val)
             {
                 case soccer.session_state.daily_bonus_enum.daily_bonus_coins:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case soccer.session_state.daily_bonus_enum.daily_bonus_bucks: 
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
