@@ -5,8 +5,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 	private static void Write(soccer.seasonal_leaderboard_response obj, ProtoBuf.ProtoWriter dest){
 		if(obj.GetType() != typeof(soccer.seasonal_leaderboard_response)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.seasonal_leaderboard_response), obj.GetType());
 		if(obj.country_leaderboard != null) {
-			var to = obj.country_leaderboard;
-			foreach (var next in to) {
+			foreach (var next in obj.country_leaderboard) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				var token = ProtoBuf.ProtoWriter.StartSubItem(next, dest);
 				Write(next, dest);
@@ -20,8 +19,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		if(obj.top_countries_contributors != null) {
-			var to = obj.top_countries_contributors;
-			foreach (var next in to) {
+			foreach (var next in obj.top_countries_contributors) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 				var token = ProtoBuf.ProtoWriter.StartSubItem(next, dest);
 				Write(next, dest);
@@ -41,14 +39,13 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static soccer.seasonal_leaderboard_response Read(soccer.seasonal_leaderboard_response obj, ProtoBuf.ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				var country_leaderboard = obj.country_leaderboard;
 				if(country_leaderboard == null) {
@@ -64,23 +61,19 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 				break;
 			case 2:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var obj2 = obj.user_leaderboard;
 				var token = ProtoBuf.ProtoReader.StartSubItem(source);
-				var obj3 = Read(obj2, source);
+				var user_leaderboard = Read(obj.user_leaderboard, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				var result = obj3;
-				if(result != null)
-					obj.user_leaderboard = result;
+				if(user_leaderboard != null)
+					obj.user_leaderboard = user_leaderboard;
 				break;
 			case 3:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				var top_countries_contributors = obj.top_countries_contributors;
 				if(top_countries_contributors == null) {
@@ -96,49 +89,42 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 				break;
 			case 4:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				var secs_to_next_update = source.ReadUInt32();
 				obj.secs_to_next_update = secs_to_next_update;
 				break;
 			case 5:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var seasonal_leaderboard_registration_data = obj.seasonal_leaderboard_registration_data;
 				var token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-				var obj4 = Read(seasonal_leaderboard_registration_data, source);
+				var seasonal_leaderboard_registration_data = Read(obj.seasonal_leaderboard_registration_data, source);
 				ProtoBuf.ProtoReader.EndSubItem(token2, source);
-				var result2 = obj4;
-				if(result2 != null)
-					obj.seasonal_leaderboard_registration_data = result2;
+				if(seasonal_leaderboard_registration_data != null)
+					obj.seasonal_leaderboard_registration_data = seasonal_leaderboard_registration_data;
 				break;
 			default:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
 			}
 		}
 		if(obj==null) {
-			var to = new soccer.seasonal_leaderboard_response();
-			ProtoBuf.ProtoReader.NoteObject(to, source);
-			obj = to;
+			obj = new soccer.seasonal_leaderboard_response();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
 	private static void Write(soccer.seasonal_leaderboard_country_result obj, ProtoBuf.ProtoWriter dest){
 		if(obj.GetType() != typeof(soccer.seasonal_leaderboard_country_result)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.seasonal_leaderboard_country_result), obj.GetType());
 		if(obj.top_contributors != null) {
-			var to = obj.top_contributors;
-			foreach (var next in to) {
+			foreach (var next in obj.top_contributors) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				var token = ProtoBuf.ProtoWriter.StartSubItem(next, dest);
 				Write(next, dest);
@@ -152,14 +138,13 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static soccer.seasonal_leaderboard_country_result Read(soccer.seasonal_leaderboard_country_result obj, ProtoBuf.ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_country_result();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_country_result();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				var top_contributors = obj.top_contributors;
 				if(top_contributors == null) {
@@ -175,9 +160,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 				break;
 			case 2:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_country_result();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_country_result();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				var text = source.ReadString();
 				if(text != null)
@@ -185,18 +169,16 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 				break;
 			default:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_country_result();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_country_result();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
 			}
 		}
 		if(obj==null) {
-			var to = new soccer.seasonal_leaderboard_country_result();
-			ProtoBuf.ProtoReader.NoteObject(to, source);
-			obj = to;
+			obj = new soccer.seasonal_leaderboard_country_result();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -223,65 +205,54 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static soccer.seasonal_leaderboard_result Read(soccer.seasonal_leaderboard_result obj, ProtoBuf.ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_result();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_result();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var obj2 = obj.country_leaderboard;
 				var token = ProtoBuf.ProtoReader.StartSubItem(source);
-				var obj3 = Read(obj2, source);
+				var country_leaderboard = Read(obj.country_leaderboard, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				var result = obj3;
-				if(result != null)
-					obj.country_leaderboard = result;
+				if(country_leaderboard != null)
+					obj.country_leaderboard = country_leaderboard;
 				break;
 			case 2:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_result();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_result();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var obj4 = obj.user_leaderboard;
 				token = ProtoBuf.ProtoReader.StartSubItem(source);
-				var obj5 = Read(obj4, source);
+				var user_leaderboard = Read(obj.user_leaderboard, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				var result2 = obj5;
-				if(result2 != null)
-					obj.user_leaderboard = result2;
+				if(user_leaderboard != null)
+					obj.user_leaderboard = user_leaderboard;
 				break;
 			case 3:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_result();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_result();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var obj6 = obj.award;
 				token = ProtoBuf.ProtoReader.StartSubItem(source);
-				var obj7 = Read(obj6, source);
+				var award = Read(obj.award, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				var result3 = obj7;
-				if(result3 != null)
-					obj.award = result3;
+				if(award != null)
+					obj.award = award;
 				break;
 			default:
 				if(obj==null) {
-					var to = new soccer.seasonal_leaderboard_result();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.seasonal_leaderboard_result();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
 			}
 		}
 		if(obj==null) {
-			var to = new soccer.seasonal_leaderboard_result();
-			ProtoBuf.ProtoReader.NoteObject(to, source);
-			obj = to;
+			obj = new soccer.seasonal_leaderboard_result();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -296,41 +267,37 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static soccer.update_counter Read(soccer.update_counter obj, ProtoBuf.ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 				if(obj==null) {
-					var to = new soccer.update_counter();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.update_counter();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				var id = source.ReadInt32();
 				obj.id = id;
 				break;
 			case 2:
 				if(obj==null) {
-					var to = new soccer.update_counter();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.update_counter();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				var value = source.ReadInt32();
 				obj.value = value;
 				break;
 			default:
 				if(obj==null) {
-					var to = new soccer.update_counter();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.update_counter();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
 			}
 		}
 		if(obj==null) {
-			var to = new soccer.update_counter();
-			ProtoBuf.ProtoReader.NoteObject(to, source);
-			obj = to;
+			obj = new soccer.update_counter();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -357,65 +324,54 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static soccer.video_ads Read(soccer.video_ads obj, ProtoBuf.ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 				if(obj==null) {
-					var to = new soccer.video_ads();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var obj2 = obj.video_progressive_reward_data;
 				var token = ProtoBuf.ProtoReader.StartSubItem(source);
-				var obj3 = Read(obj2, source);
+				var video_progressive_reward_data = Read(obj.video_progressive_reward_data, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				var result = obj3;
-				if(result != null)
-					obj.video_progressive_reward_data = result;
+				if(video_progressive_reward_data != null)
+					obj.video_progressive_reward_data = video_progressive_reward_data;
 				break;
 			case 2:
 				if(obj==null) {
-					var to = new soccer.video_ads();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var obj4 = obj.video_open_timed_bag_data;
 				token = ProtoBuf.ProtoReader.StartSubItem(source);
-				var obj5 = Read(obj4, source);
+				var video_open_timed_bag_data = Read(obj.video_open_timed_bag_data, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				var result2 = obj5;
-				if(result2 != null)
-					obj.video_open_timed_bag_data = result2;
+				if(video_open_timed_bag_data != null)
+					obj.video_open_timed_bag_data = video_open_timed_bag_data;
 				break;
 			case 3:
 				if(obj==null) {
-					var to = new soccer.video_ads();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var obj6 = obj.video_cup_event_data;
 				token = ProtoBuf.ProtoReader.StartSubItem(source);
-				var obj7 = Read(obj6, source);
+				var video_cup_event_data = Read(obj.video_cup_event_data, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				var result3 = obj7;
-				if(result3 != null)
-					obj.video_cup_event_data = result3;
+				if(video_cup_event_data != null)
+					obj.video_cup_event_data = video_cup_event_data;
 				break;
 			default:
 				if(obj==null) {
-					var to = new soccer.video_ads();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
 			}
 		}
 		if(obj==null) {
-			var to = new soccer.video_ads();
-			ProtoBuf.ProtoReader.NoteObject(to, source);
-			obj = to;
+			obj = new soccer.video_ads();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -474,99 +430,90 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static soccer.video_ads_response Read(soccer.video_ads_response obj, ProtoBuf.ProtoReader source) {
-		soccer.video_ads_response.video_result_id x = default(soccer.video_ads_response.video_result_id);
-		soccer.video_ads_response.placement_id x2 = default(soccer.video_ads_response.placement_id);
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		soccer.video_ads_response.video_result_id result = default(soccer.video_ads_response.video_result_id);
+		soccer.video_ads_response.placement_id placement = default(soccer.video_ads_response.placement_id);
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 				if(obj==null) {
-					var to = new soccer.video_ads_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var item = source.ReadInt32();
-				switch (item) {
+				var resultValue = source.ReadInt32();
+				switch (resultValue) {
 				case 1:
-					x = soccer.video_ads_response.video_result_id.failed_user_not_eligible_for_reward;
+					result = soccer.video_ads_response.video_result_id.failed_user_not_eligible_for_reward;
 					break;
 				case 2:
-					x = soccer.video_ads_response.video_result_id.failed_user_not_eligible_for_timed_bag;
+					result = soccer.video_ads_response.video_result_id.failed_user_not_eligible_for_timed_bag;
 					break;
 				case 3:
-					x = soccer.video_ads_response.video_result_id.failed_user_not_eligible_for_cup_event;
+					result = soccer.video_ads_response.video_result_id.failed_user_not_eligible_for_cup_event;
 					break;
 				case 4:
-					x = soccer.video_ads_response.video_result_id.success;
+					result = soccer.video_ads_response.video_result_id.success;
 					break;
 				case 5:
-					x = soccer.video_ads_response.video_result_id.invalid_request;
+					result = soccer.video_ads_response.video_result_id.invalid_request;
 					break;
 				case 6:
-					x = soccer.video_ads_response.video_result_id.unknown;
+					result = soccer.video_ads_response.video_result_id.unknown;
 					break;
 				default:
-					source.ThrowEnumException(typeof(soccer.video_ads_response.video_result_id), item);
+					source.ThrowEnumException(typeof(soccer.video_ads_response.video_result_id), resultValue);
 					break;
 				}
-				var result = x;
 				obj.result = result;
 				break;
 			case 2:
 				if(obj==null) {
-					var to = new soccer.video_ads_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var item2 = source.ReadInt32();
-				switch (item2) {
+				var placementValue = source.ReadInt32();
+				switch (placementValue) {
 				case 1:
-					x2 = soccer.video_ads_response.placement_id.reward;
+					placement = soccer.video_ads_response.placement_id.reward;
 					break;
 				case 2:
-					x2 = soccer.video_ads_response.placement_id.timed_bag;
+					placement = soccer.video_ads_response.placement_id.timed_bag;
 					break;
 				case 3:
-					x2 = soccer.video_ads_response.placement_id.cup_event;
+					placement = soccer.video_ads_response.placement_id.cup_event;
 					break;
 				case 4:
-					x2 = soccer.video_ads_response.placement_id.unknown;
+					placement = soccer.video_ads_response.placement_id.unknown;
 					break;
 				default:
-					source.ThrowEnumException(typeof(soccer.video_ads_response.placement_id), item2);
+					source.ThrowEnumException(typeof(soccer.video_ads_response.placement_id), placementValue);
 					break;
 				}
-				var placement = x2;
 				obj.placement = placement;
 				break;
 			case 3:
 				if(obj==null) {
-					var to = new soccer.video_ads_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var obj2 = obj.video_ads_data;
 				var token = ProtoBuf.ProtoReader.StartSubItem(source);
-				var obj3 = Read(obj2, source);
+				var video_ads_data = Read(obj.video_ads_data, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				var result2 = obj3;
-				if(result2 != null)
-					obj.video_ads_data = result2;
+				if(video_ads_data != null)
+					obj.video_ads_data = video_ads_data;
 				break;
 			default:
 				if(obj==null) {
-					var to = new soccer.video_ads_response();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads_response();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
 			}
 		}
 		if(obj==null) {
-			var to = new soccer.video_ads_response();
-			ProtoBuf.ProtoReader.NoteObject(to, source);
-			obj = to;
+			obj = new soccer.video_ads_response();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -585,42 +532,38 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static soccer.video_ads_reset_progressive_request Read(soccer.video_ads_reset_progressive_request obj, ProtoBuf.ProtoReader source) {
-		soccer.video_ads_reset_progressive_request.placement_id x = default(soccer.video_ads_reset_progressive_request.placement_id);
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		soccer.video_ads_reset_progressive_request.placement_id placement = default(soccer.video_ads_reset_progressive_request.placement_id);
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 			case 1:
 				if(obj==null) {
-					var to = new soccer.video_ads_reset_progressive_request();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads_reset_progressive_request();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var item = source.ReadInt32();
-				switch (item) {
+				var placementValue = source.ReadInt32();
+				switch (placementValue) {
 				case 1:
-					x = soccer.video_ads_reset_progressive_request.placement_id.reward;
+					placement = soccer.video_ads_reset_progressive_request.placement_id.reward;
 					break;
 				default:
-					source.ThrowEnumException(typeof(soccer.video_ads_reset_progressive_request.placement_id), item);
+					source.ThrowEnumException(typeof(soccer.video_ads_reset_progressive_request.placement_id), placementValue);
 					break;
 				}
-				var placement = x;
 				obj.placement = placement;
 				break;
 			default:
 				if(obj==null) {
-					var to = new soccer.video_ads_reset_progressive_request();
-					ProtoBuf.ProtoReader.NoteObject(to, source);
-					obj = to;
+					obj = new soccer.video_ads_reset_progressive_request();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
 			}
 		}
 		if(obj==null) {
-			var to = new soccer.video_ads_reset_progressive_request();
-			ProtoBuf.ProtoReader.NoteObject(to, source);
-			obj = to;
+			obj = new soccer.video_ads_reset_progressive_request();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
