@@ -106,20 +106,16 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.achievements != null) { 
-            var tmp1 = obj.achievements;
-            foreach (int tmp2 in tmp1)
+            foreach (int val in obj.achievements)
             {
-                int val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         if (obj.products != null)
         {
-            var tmp1 = obj.products;
-            foreach (soccer.product_info tmp2 in tmp1)
+            foreach (soccer.product_info val in obj.products)
             {
-                soccer.product_info val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -128,10 +124,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
         }
         if (obj.tier_population != null)
         {
-            var tmp1 = obj.tier_population;
-            foreach (soccer.tier_info tmp2 in tmp1)
+            foreach (soccer.tier_info val in obj.tier_population)
             {
-                soccer.tier_info val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -140,10 +134,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
         }
         if (obj.tournament_tier_population != null)
         {
-            var tmp1 = obj.tournament_tier_population;
-            foreach (soccer.tier_info tmp2 in tmp1)
+            foreach (soccer.tier_info val in obj.tournament_tier_population)
             {
-                soccer.tier_info val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -187,10 +179,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         if (obj.facebook_referral_rewards != null) { 
-            var tmp1 = obj.facebook_referral_rewards;
-            foreach (soccer.referral_reward_info tmp2 in tmp1)
+            foreach (soccer.referral_reward_info val in obj.facebook_referral_rewards)
             {
-                soccer.referral_reward_info val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -205,10 +195,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
         }
         if (obj.ongoing_missions != null)
         {
-            var tmp1 = obj.ongoing_missions;
-            foreach (soccer.mission_timings tmp2 in tmp1)
+            foreach (soccer.mission_timings val in obj.ongoing_missions)
             {
-                soccer.mission_timings val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -238,10 +226,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.bonuses_handed_out != null) { 
-            var tmp1 = obj.bonuses_handed_out;
-            foreach (soccer.bonus_info tmp2 in tmp1)
+            foreach (soccer.bonus_info val in obj.bonuses_handed_out)
             {
-                soccer.bonus_info val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -270,10 +256,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         if (obj.last_sent_gifts != null) { 
-            var tmp1 = obj.last_sent_gifts;
-            foreach (soccer.gifting_exchange tmp2 in tmp1)
+            foreach (soccer.gifting_exchange val in obj.last_sent_gifts)
             {
-                soccer.gifting_exchange val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -281,10 +265,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             }
         }
         if (obj.last_sent_gift_requests != null) { 
-            var tmp1 = obj.last_sent_gift_requests;
-            foreach (soccer.gifting_exchange tmp2 in tmp1)
+            foreach (soccer.gifting_exchange val in obj.last_sent_gift_requests)
             {
-                soccer.gifting_exchange val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -292,10 +274,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             }
         }
         if (obj.last_received_gifts != null) { 
-            var tmp1 = obj.last_received_gifts;
-            foreach (soccer.gifting_exchange tmp2 in tmp1)
+            foreach (soccer.gifting_exchange val in obj.last_received_gifts)
             {
-                soccer.gifting_exchange val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -303,10 +283,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             }
         }
         if (obj.last_received_gift_requests != null) { 
-            var tmp1 = obj.last_received_gift_requests;
-            foreach (soccer.gifting_exchange tmp2 in tmp1)
+            foreach (soccer.gifting_exchange val in obj.last_received_gift_requests)
             {
-                soccer.gifting_exchange val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -314,10 +292,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             }
         }
         if (obj.equipped_items != null) { 
-            var tmp1 = obj.equipped_items;
-            foreach (soccer.customization_info tmp2 in tmp1)
+            foreach (soccer.customization_info val in obj.equipped_items)
             {
-                soccer.customization_info val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -405,10 +381,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(val, dest);
         }
         if (obj.user_abtests != null) { 
-            var tmp1 = obj.user_abtests;
-            foreach (soccer.abtest_registration tmp2 in tmp1)
+            foreach (soccer.abtest_registration val in obj.user_abtests)
             {
-                soccer.abtest_registration val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(73, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -423,10 +397,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
         }
         if (obj.purchase_history != null)
         {
-            var tmp1 = obj.purchase_history;
-            foreach (soccer.product_info tmp2 in tmp1)
+            foreach (soccer.product_info val in obj.purchase_history)
             {
-                soccer.product_info val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(75, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -434,10 +406,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             }
         }
         if (obj.settings != null) { 
-            var tmp1 = obj.settings;
-            foreach (soccer.setting tmp2 in tmp1)
+            foreach (soccer.setting val in obj.settings)
             {
-                soccer.setting val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(76, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -453,10 +423,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.back_writing != null) { 
-            var tmp1 = obj.back_writing;
-            foreach (soccer.customization_info tmp2 in tmp1)
+            foreach (soccer.customization_info val in obj.back_writing)
             {
-                soccer.customization_info val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(78, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -465,10 +433,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
         }
         if (obj.user_timed_bags != null)
         {
-            var tmp1 = obj.user_timed_bags;
-            foreach (soccer.user_timed_bag tmp2 in tmp1)
+            foreach (soccer.user_timed_bag val in obj.user_timed_bags)
             {
-                soccer.user_timed_bag val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(79, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -490,10 +456,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(val, dest);
         }
         if (obj.achievements_to_collect != null) { 
-            var tmp1 = obj.achievements_to_collect;
-            foreach (int tmp2 in tmp1)
+            foreach (int val in obj.achievements_to_collect)
             {
-                int val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(82, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
@@ -543,10 +507,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.subsystem_auth_token_data != null) { 
-            var tmp1 = obj.subsystem_auth_token_data;
-            foreach (soccer.subsystem_auth_token tmp2 in tmp1)
+            foreach (soccer.subsystem_auth_token val in obj.subsystem_auth_token_data)
             {
-                soccer.subsystem_auth_token val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(89, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -574,10 +536,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         if (obj.user_kv_map != null) { 
-            var tmp1 = obj.user_kv_map;
-            foreach (soccer.kv_map tmp2 in tmp1)
+            foreach (soccer.kv_map val in obj.user_kv_map)
             {
-                soccer.kv_map val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(93, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -597,10 +557,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         if (obj.content_management_system != null) { 
-            var tmp1 = obj.content_management_system;
-            foreach (soccer.content_management_system_registration tmp2 in tmp1)
+            foreach (soccer.content_management_system_registration val in obj.content_management_system)
             {
-                soccer.content_management_system_registration val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(96, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
@@ -608,10 +566,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
             }
         }
         if (obj.cup_event_status_list != null) { 
-            var tmp1 = obj.cup_event_status_list;
-            foreach (soccer.cup_event_wrapped_data tmp2 in tmp1)
+            foreach (soccer.cup_event_wrapped_data val in obj.cup_event_status_list)
             {
-                soccer.cup_event_wrapped_data val = tmp2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(97, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
