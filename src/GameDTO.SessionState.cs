@@ -592,6 +592,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
+    #endregion
     static soccer.session_state Read(soccer.session_state obj, ProtoBuf.ProtoReader source) {
         int field;
         ProtoBuf.SubItemToken token;
@@ -1059,5 +1060,4 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
         }
         return obj;
     }
-    #endregion
 }
