@@ -5,7 +5,7 @@ using static GameDTOTests.Wire;
 
 namespace GameDTOTests;
 
-// The error paths and the skip rules that the jobs rest on.
+// The error paths and the skip rules that the model's writes and reads rest on.
 public class ErrorTests
 {
     public class OutsideTheTable { }

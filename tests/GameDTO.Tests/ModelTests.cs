@@ -4,8 +4,8 @@ using static GameDTOTests.Wire;
 
 namespace GameDTOTests;
 
-// One test a job of the model, each through TypeModel's own calls on new GameDTO().
-public class JobTests
+// One test a use of the model, each through TypeModel's own calls on new GameDTO().
+public class ModelTests
 {
     [Fact]
     public void EveryTableTypeIsDefinedAndNoOther()
